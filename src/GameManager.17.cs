@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using UnityEngine;
 using Prime31;
 using System.Numerics;
+using Vector3 = UnityEngine.Vector3;
+using Quaternion = UnityEngine.Quaternion;
 
 public partial class GameManager : MonoBehaviour {
 

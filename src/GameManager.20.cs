@@ -8,6 +8,8 @@ using System.Linq;
 using UnityEngine.SocialPlatforms;
 using System.Numerics;
 using Prime31;
+using Vector3 = UnityEngine.Vector3;
+using Quaternion = UnityEngine.Quaternion;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -5,6 +5,8 @@ using System;
 using System.Numerics;
 using AudienceNetwork;
 using UnityEngine.Advertisements;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : MonoBehaviour
 {
