@@ -8,7 +8,7 @@ namespace UnityEngine
 {
 	public class Object
 	{
-		public string name { get; set; } = "";
+		public virtual string name { get; set; } = "";
 
 		public static void Destroy(Object obj)
 		{
