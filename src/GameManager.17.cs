@@ -268,8 +268,9 @@ public partial class GameManager : MonoBehaviour {
 		}
 
 				// A tap counts only when no panel, popup or tutorial is open and the hit object is
-				// named "WeedPacket"; target is set outside this method. Tapping also clears
+				// named "WeedPacket", which target holds from the press just above. Tapping also clears
 				// "noFbiOnpurchase", which lets the raid checks below run again.
+				if (Input.GetMouseButtonDown(0)) target = ReturnClickedObject(out RaycastHit hit);
 				if (Input.GetMouseButtonDown(0) && !Reputation.activeSelf && !Territory.activeSelf &&  !Operations.activeSelf && !customization.activeSelf&& !farm.activeSelf && !store.activeSelf && !trophies.activeSelf && !ClaimGift.activeSelf 
 					&& !fbi.activeSelf && !commonPopUp.activeSelf && !MagicBallPopUp.activeSelf && !inlinewebView.activeSelf && !autoclickerPopUp.activeSelf && !farmUnlockpopup.activeSelf
 					&& !fbiGreen.activeSelf && !fbiRed.activeSelf && !fbiclaimReward.activeSelf && !tutorial.activeSelf && !tutorial1.activeSelf && !tutorial2.activeSelf && !tutoria3.activeSelf && !QuitApplication.activeSelf && !storePopUp.activeSelf && target!= null && target.name=="WeedPacket") {
