@@ -369,32 +369,12 @@ public partial class GameManager : MonoBehaviour
                 PlayerPrefs.SetInt("magicautoclick", PlayerPrefs.GetInt("magicautoclick") + 1);
             }
 
-            // Only the Unity Ads path registers HandleShowResult. On the AdMob path this method
-            // itself decides between the 600 second lockout and the 30 second cooldown, right
-            // after the show call.
+            // The lockout after six watches and the 30 second cooldown are started by the reward
+            // handler of each path: rewardBasedAdRewardedUserEvent for AdMob, HandleShowResult
+            // for Unity Ads.
             if (AdMob.isRewardBasedAdReady())
             {
                 AdMob.showRewardBasedAd();
-                // After six watches, the ball is locked for 600 seconds through cdt3 and both
-                // counters restart at zero. This block matches the one in HandleShowResult and
-                // should be kept in step with it.
-                if (PlayerPrefs.GetInt("magicautoclick") >= 6)
-                {
-                    cdt3.counterValue = 600;
-                    cdt3.activatetimer = true;
-                    PlayerPrefs.SetInt("magicballshow",1);
-                    PlayerPrefs.SetInt("magicautoclick", 0);
-                    PlayerPrefs.SetInt("magicautoclickonce", 0);
-                }
-                else
-                {
-                    // Any earlier watch starts a 30 second cooldown that magicballBufferFunct
-                    // counts down once per second.
-                    InvokeRepeating("magicballBufferFunct", 1f, 1f);
-                    magicbufferbool = true;
-                    magicbuffertime = 0;
-                    magicbuffertimeStore = 30;
-                }
             }
             else if (Advertisement.IsReady("magicball"))
             {
