@@ -474,7 +474,7 @@ public partial class GameManager : MonoBehaviour
 		} else {
 			CustomizePriceBGs [0].text = "Get";BGS[0].SetActive (false);
 		}
-		if (PlayerPrefs.GetInt ("currentlevel5") == 1) {
+		if (PlayerPrefs.GetInt ("currentlevel8") == 1) {
 			if (PlayerPrefs.GetInt ("profileBabgesBGs2") == 1) {
 				CustomizePriceBGs [1].text = "Equipped";BGS[1].SetActive (true);
 			} else {
@@ -487,7 +487,7 @@ public partial class GameManager : MonoBehaviour
 			CustomizePriceBGs [1].text = "Get";BGS[1].SetActive (false);
 		}
 
-		if (PlayerPrefs.GetInt ("currentlevel7") == 1) {
+		if (PlayerPrefs.GetInt ("currentlevel16") == 1) {
 			if (PlayerPrefs.GetInt ("profileBabgesBGs3") == 1) {
 				CustomizePriceBGs [2].text = "Equipped";BGS[2].SetActive (true);
 			} else {

@@ -18,4 +18,20 @@ public class SlipTests
 		Player.Wait(8f);
 		Assert.True(game.magicBallIconIcon.activeSelf);
 	}
+
+	[Fact]
+	public void BackgroundTwoReadsGetBelowLevelEightAsItsTapOpensTheStore()
+	{
+		var game = Scene.Fresh();
+		PlayerPrefs.SetString("levelindicate", "5000000");
+		Player.Click("tutorialCloseClick");
+		Assert.Equal("5", game.gameLevelLabel.text);
+		Player.Click("CustomizeClick");
+		Player.Click("CustomizeScrollBGClick");
+		Assert.Equal("Get", game.CustomizePriceBGs[1].text);
+		Assert.Equal("Get", game.CustomizePriceBGs[2].text);
+
+		Player.Click("Bgs2Click");
+		Assert.True(Player.IsOpen("store"));
+	}
 }
