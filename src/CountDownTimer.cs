@@ -43,9 +43,9 @@ public class CountDownTimer : MonoBehaviour
         // which also keeps the division below from dividing by zero.
         if (BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")) > BigInteger.Parse("0") && BigInteger.Parse(PlayerPrefs.GetString("totalhrs")) > BigInteger.Parse("0"))
         {
-            // The counter rises once per second, so this adds one sixtieth of totalhrs every 3600
-            // seconds. For example, a totalhrs of 600 adds 10 each hour.
-            if (counterValue >= 3600)
+            // The counter rises once per second, so this adds one sixtieth of totalhrs every 60
+            // seconds. For example, a totalhrs of 600 adds 10 each minute.
+            if (counterValue >= 60)
             {
                 tempcapacityperhrs = BigInteger.Divide(BigInteger.Parse(PlayerPrefs.GetString("totalhrs")), BigInteger.Parse("60"));
                 tempcapacityperhrs1 = BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + tempcapacityperhrs;

@@ -34,4 +34,16 @@ public class SlipTests
 		Player.Click("Bgs2Click");
 		Assert.True(Player.IsOpen("store"));
 	}
+
+	[Fact]
+	public void FarmFillsOneSixtiethOfItsHourlyAmountEachMinuteOfPlay()
+	{
+		var game = Scene.Fresh();
+		PlayerPrefs.SetString("earnedvalue", "0");
+		PlayerPrefs.SetString("totalhrs", "600");
+		PlayerPrefs.SetString("totalcapacity", "100000");
+		Player.Wait(62f);
+		Assert.Equal("10", PlayerPrefs.GetString("earnedvalue"));
+		Assert.Equal("$ 10 / 100K", game.farmTotalCapacity.text);
+	}
 }
