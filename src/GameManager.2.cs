@@ -121,11 +121,11 @@ public partial class GameManager : MonoBehaviour
             PlayerPrefs.SetString("territoriesLevel27", "0");
             PlayerPrefs.SetString("territoriesLevel28", "0");
 
-            // Reputation values use a suffixed notation ("6.28K", "1.38BB", "18MBBB") rather than
+            // Reputation values use a suffixed notation ("6.82K", "1.38BB", "18MBBB") rather than
             // plain digits. They cannot go through BigInteger.Parse directly; whatever reads them
             // must understand these suffixes.
             PlayerPrefs.SetString("reputationPrice0","400");
-			PlayerPrefs.SetString("reputationPrice1","6.28K");
+			PlayerPrefs.SetString("reputationPrice1","6.82K");
 			PlayerPrefs.SetString("reputationPrice2","136K");
 			PlayerPrefs.SetString("reputationPrice3","2.72M");
 			PlayerPrefs.SetString("reputationPrice4","54.4M");

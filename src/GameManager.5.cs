@@ -108,7 +108,7 @@ public partial class GameManager : MonoBehaviour {
                 // row is usable right away.
                 PlayerPrefs.SetString("reputationLevel1", "0");
                 reputationLevel[1].text = PlayerPrefs.GetString("reputationLevel1");
-                PlayerPrefs.SetString("reputationPrice1", "6.28K");
+                PlayerPrefs.SetString("reputationPrice1", "6.82K");
                 reputationPrice[1].text = PlayerPrefs.GetString("reputationPrice1");
                 PlayerPrefs.SetString("reputationBenifit1", "10");
                 reputationBenifit[1].text = PlayerPrefs.GetString("reputationBenifit1");

@@ -46,4 +46,22 @@ public class SlipTests
 		Assert.Equal("10", PlayerPrefs.GetString("earnedvalue"));
 		Assert.Equal("$ 10 / 100K", game.farmTotalCapacity.text);
 	}
+
+	[Fact]
+	public void ReputationRowOneShowsThePriceItCharges()
+	{
+		var game = Scene.Fresh();
+		Player.Click("tutorialCloseClick");
+		Player.Click("ReputationClick");
+		Assert.Equal("6.82K", game.reputationPrice[1].text);
+
+		PlayerPrefs.SetString("gamescore", "1200");
+		Player.Click("StudentClick");
+		Player.Click("StudentClick");
+		Assert.Equal("6.82K", game.reputationPrice[1].text);
+		PlayerPrefs.SetString("gamescore", "6820");
+		Player.Click("JunkieClick");
+		Assert.Equal("1", game.reputationLevel[1].text);
+		Assert.Equal("$ 0", game.gameScoreLabel.text);
+	}
 }
