@@ -6,5 +6,4 @@ namespace UnityEngine.SocialPlatforms { }
 namespace UnityEngine.Networking { }
 namespace UnityEngine.Events { }
 namespace UnityEngine.EventSystems { }
-namespace UnityEditor { }
 namespace AOT { }

@@ -10,7 +10,13 @@ namespace UnityEngine
 	{
 		public virtual string name { get; set; } = "";
 
+		/// <summary>As in Unity, the object goes at the end of the frame.</summary>
 		public static void Destroy(Object obj)
+		{
+			if (obj != null && !Engine.doomed.Contains(obj)) Engine.doomed.Add(obj);
+		}
+
+		internal static void DestroyNow(Object obj)
 		{
 			if (obj is GameObject go)
 			{
@@ -18,7 +24,7 @@ namespace UnityEngine
 					foreach (var c in go.components.ToArray()) Engine.Send(c, "OnDisable");
 				Engine.objects.Remove(go);
 				foreach (var child in Engine.objects.Where(o => o.transform.parent == go.transform).ToArray())
-					Destroy(child);
+					DestroyNow(child);
 				foreach (var c in go.components.ToArray()) Detach(c);
 			}
 			else if (obj is Component c)

@@ -35,7 +35,7 @@ namespace UnityEngine
 
 		public static void LogError(object message) { Console.WriteLine("Error: " + message); }
 
-		public static void LogException(Exception exception) { Console.WriteLine("Exception: " + exception.GetType().Name + ": " + exception.Message); }
+		public static void LogException(Exception exception) { Console.WriteLine("Exception: " + exception.GetType().Name + ": " + exception.Message + (Environment.GetEnvironmentVariable("TRACE") != null ? exception.StackTrace : "")); }
 	}
 
 	public static class Application
