@@ -1,5 +1,6 @@
 // Stand-in for Unity Ads (an ad service, not rebuilt): once initialized every placement is ready;
-// a video shown prints and counts as watched to the end, so the result callback gets Finished.
+// a video shown prints and counts as watched to the end, so the result callback gets Finished
+// (a test may make the next video skipped or failed).
 using System;
 
 namespace UnityEngine.Advertisements
@@ -18,6 +19,8 @@ namespace UnityEngine.Advertisements
 
 	public static class Advertisement
 	{
+		internal static ShowResult result = ShowResult.Finished;
+
 		public static bool isSupported { get { return true; } }
 
 		public static bool isInitialized { get; private set; }
@@ -34,13 +37,14 @@ namespace UnityEngine.Advertisements
 
 		public static void Show(string placementId, ShowOptions showOptions)
 		{
-			Console.WriteLine("[ad] Unity Ads video shown: " + placementId);
-			showOptions?.resultCallback?.Invoke(ShowResult.Finished);
+			Console.WriteLine("[ad] Unity Ads video shown: " + placementId + " (" + result + ")");
+			showOptions?.resultCallback?.Invoke(result);
 		}
 
 		internal static void Reset()
 		{
 			isInitialized = false;
+			result = ShowResult.Finished;
 		}
 	}
 }
