@@ -50,15 +50,13 @@ public class MenuTests
 		Assert.True(game.mainaud.activeSelf);
 		Assert.True(game.mainaud.GetComponent<AudioSource>().enabled);
 
-		var output = new System.IO.StringWriter();
-		var stdout = System.Console.Out;
-		System.Console.SetOut(output);
-		foreach (var link in new[] { "rateUs", "feedback", "connectfb", "moreGamesCafe", "share" }) Player.Click(link);
-		Player.Click("MoreGames");
-		System.Console.SetOut(stdout);
-		Assert.Contains("review page", output.ToString());
-		Assert.Contains("[open] https://forms.example/feedback", output.ToString());
-		Assert.Contains("[open] http://moregames.example/cafe", output.ToString());
+		var output = Scene.Printed(() =>
+		{
+			foreach (var link in new[] { "rateUs", "feedback", "connectfb", "moreGamesCafe", "share", "MoreGames" }) Player.Click(link);
+		});
+		Assert.Contains("review page", output);
+		Assert.Contains("[open] https://forms.example/feedback", output);
+		Assert.Contains("[open] http://moregames.example/cafe", output);
 		Assert.True(game.rankingTransperntBox[0].gameObject.activeSelf);
 		Assert.False(game.rankingTransperntBox[7].gameObject.activeSelf);
 		Assert.True(Player.IsOpen("moreGamesPopup"));

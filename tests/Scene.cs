@@ -25,4 +25,14 @@ static class Scene
 	{
 		return BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
 	}
+
+	/// <summary>What the game printed while the action ran.</summary>
+	public static string Printed(System.Action action)
+	{
+		var output = new System.IO.StringWriter();
+		var stdout = System.Console.Out;
+		System.Console.SetOut(output);
+		try { action(); } finally { System.Console.SetOut(stdout); }
+		return output.ToString();
+	}
 }
