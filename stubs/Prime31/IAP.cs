@@ -8,7 +8,6 @@ namespace Prime31
 {
 	public class IAPProduct
 	{
-		public string productId;
 	}
 
 	public static class IAP

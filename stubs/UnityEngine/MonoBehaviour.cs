@@ -27,11 +27,6 @@ namespace UnityEngine
 			Engine.timers.Add(new Timer { owner = this, method = methodName, next = Engine.time + time, rate = repeatRate });
 		}
 
-		public void Invoke(string methodName, float time)
-		{
-			InvokeRepeating(methodName, time, 0);
-		}
-
 		public void CancelInvoke(string methodName)
 		{
 			Engine.timers.RemoveAll(t => t.owner == this && t.method == methodName);

@@ -20,11 +20,6 @@ namespace UnityEngine
 		{
 			return max <= min ? min : dice.Next(min, max);
 		}
-
-		public static float Range(float min, float max)
-		{
-			return min + (float)dice.NextDouble() * (max - min);
-		}
 	}
 
 	public static class Debug
@@ -35,7 +30,7 @@ namespace UnityEngine
 
 		public static void LogError(object message) { Console.WriteLine("Error: " + message); }
 
-		public static void LogException(Exception exception) { Console.WriteLine("Exception: " + exception.GetType().Name + ": " + exception.Message + (Environment.GetEnvironmentVariable("TRACE") != null ? exception.StackTrace : "")); }
+		public static void LogException(Exception exception) { Console.WriteLine("Exception: " + exception.GetType().Name + ": " + exception.Message); }
 	}
 
 	public static class Application
