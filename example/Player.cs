@@ -96,14 +96,12 @@ public static class Player
 		{
 			var go = new GameObject(script.Name);
 			if (script == typeof(WeedFallAnimation) || script == typeof(WeedsmallAnimation3)) go.AddComponent<UI2DSprite>();
-			typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(script).Invoke(go, null);
+			var animation = typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(script).Invoke(go, null);
+			script.GetField("sprites")?.SetValue(animation, new GameObject[8]);
 			go.transform.localPosition = script == typeof(WeedMoneyFallAnimation) ? new Vector3(0f, -710f, 0f)
 				: script == typeof(WeedPacketAnimation) ? new Vector3(0f, 630f, 0f)
 				: script == typeof(WeedboxAnimation) ? new Vector3(497f, 0f, 0f) : new Vector3(10f, 0f, 0f);
 		}
-		var sprites = typeof(WeedFallAnimation).GetField("sprites");
-		sprites.SetValue(UnityEngine.Object.FindObjectOfType(typeof(WeedFallAnimation)), new GameObject[8]);
-		typeof(WeedsmallAnimation3).GetField("sprites").SetValue(UnityEngine.Object.FindObjectOfType(typeof(WeedsmallAnimation3)), new GameObject[8]);
 
 		Engine.LoadScene();
 		Engine.Frame(FrameTime);
