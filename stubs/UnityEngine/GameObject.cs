@@ -29,9 +29,8 @@ namespace UnityEngine
 		public void SetActive(bool value)
 		{
 			if (value == active) return;
-			bool was = activeInHierarchy;
-			if (!value)
-				foreach (var c in Tree().ToArray()) if (was) Engine.Send(c, "OnDisable");
+			if (!value && activeInHierarchy)
+				foreach (var c in Tree().ToArray()) Engine.Send(c, "OnDisable");
 			active = value;
 			if (value && activeInHierarchy)
 				Wake();

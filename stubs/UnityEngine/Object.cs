@@ -50,7 +50,7 @@ namespace UnityEngine
 		/// <summary>A copy of the object and its components, placed in the scene; they wake at once.</summary>
 		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
 		{
-			var source = original as GameObject ?? (original as Component).gameObject;
+			var source = original as GameObject;
 			var copy = new GameObject(source.name + "(Clone)");
 			copy.activeSelf = source.activeSelf;
 			copy.transform.position = position;
@@ -68,7 +68,7 @@ namespace UnityEngine
 			}
 			if (copy.activeInHierarchy)
 				copy.Wake();
-			return original is GameObject ? copy as T : copy.GetComponent(original.GetType()) as T;
+			return copy as T;
 		}
 	}
 }
