@@ -94,9 +94,9 @@ public static class Player
 		new GameObject("Banner").AddComponent<AdViewTest>();
 		foreach (var script in animations.Take(7))
 		{
-			var go = new GameObject(script.Name);
+			var animation = (Component)Make(script.Name, script, null);
+			var go = animation.gameObject;
 			if (script == typeof(WeedFallAnimation) || script == typeof(WeedsmallAnimation3)) go.AddComponent<UI2DSprite>();
-			var animation = typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(script).Invoke(go, null);
 			script.GetField("sprites")?.SetValue(animation, new GameObject[8]);
 			go.transform.localPosition = script == typeof(WeedMoneyFallAnimation) ? new Vector3(0f, -710f, 0f)
 				: script == typeof(WeedPacketAnimation) ? new Vector3(0f, 630f, 0f)
