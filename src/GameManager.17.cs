@@ -125,6 +125,8 @@ public partial class GameManager : MonoBehaviour {
 
 	}
 	public void share(){
+		Application.CaptureScreenshot ("screenshot.png");
+		savedImagePath = Application.persistentDataPath + "/screenshot.png";
 		ScreenshotFinishedSaving ();
 
 		for (int i = 0; i < 8; i++) {

@@ -16,6 +16,7 @@ public partial class GameManager : MonoBehaviour
     public static event System.Action ScreenshotFinishedSaving;
     void ScreenshotSaved()
     {
+        EtceteraAndroid.shareImageWithNativeShareIntent(savedImagePath, "Share");
     }
     private void StoreTweenScale(GameObject myObject, Vector3 start, Vector3 end)
     {

@@ -69,6 +69,17 @@ public class MenuTests
 	}
 
 	[Fact]
+	public void ShareSavesAScreenshotAndHandsItToTheShareSheet()
+	{
+		Scene.Ready();
+		var file = System.IO.Path.Combine(Application.persistentDataPath, "screenshot.png");
+		System.IO.File.Delete(file);
+		var output = Scene.Printed(() => Player.Click("share"));
+		Assert.True(System.IO.File.Exists(file));
+		Assert.Contains("[share] " + Application.persistentDataPath + "/screenshot.png", output);
+	}
+
+	[Fact]
 	public void EscapeOpensTheQuitPopupAndYesQuits()
 	{
 		Scene.Ready("42");

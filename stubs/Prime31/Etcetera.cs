@@ -1,7 +1,8 @@
 // Stand-in for Prime31's EtceteraAndroid, FlurryAnalytics and Utils (device services, not
-// rebuilt): notifications are kept in a list with an id each; the review page and web view print
-// what they would open; analytics and logging print.
+// rebuilt): notifications are kept in a list with an id each; the review page, web view and share
+// sheet print what they would open; analytics and logging print.
 using System;
+using System.IO;
 using System.Collections.Generic;
 
 namespace Prime31
@@ -43,6 +44,11 @@ namespace Prime31
 		public static void openReviewPageInPlayStore(bool openInMarketApp)
 		{
 			Console.WriteLine("[open] the store's review page");
+		}
+
+		public static void shareImageWithNativeShareIntent(string pathToImage, string chooserText)
+		{
+			Console.WriteLine(File.Exists(pathToImage) ? "[share] " + pathToImage : "[share] no such file: " + pathToImage);
 		}
 
 		public static void inlineWebViewClose()

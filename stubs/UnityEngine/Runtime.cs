@@ -1,6 +1,7 @@
 // Stand-in for Unity's Time, Random, Debug, Application, Screen and Input: the clock, dice, log and
-// the host's screen and pointer.
+// the host's screen and pointer. A screenshot is a blank PNG image, as the renderer is not rebuilt.
 using System;
+using System.IO;
 
 namespace UnityEngine
 {
@@ -36,6 +37,15 @@ namespace UnityEngine
 	public static class Application
 	{
 		public static void OpenURL(string url) { Console.WriteLine("[open] " + url); }
+
+		/// <summary>The working folder, where PlayerPrefs.json is kept.</summary>
+		public static string persistentDataPath { get { return Directory.GetCurrentDirectory(); } }
+
+		public static void CaptureScreenshot(string filename)
+		{
+			File.WriteAllBytes(Path.Combine(persistentDataPath, filename), Convert.FromBase64String(
+				"iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAAC0lEQVR4nGNgAAIAAAUAAXpeqz8AAAAASUVORK5CYII="));
+		}
 
 		/// <summary>Ends the run: the host stops its frames and the prefs are written.</summary>
 		public static void Quit()
