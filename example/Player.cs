@@ -18,9 +18,10 @@ public static class Player
 		"inlinewebView", "fbiGreen", "fbiRed", "fbiclaimReward", "tutorial", "tutorial1", "tutorial2", "tutoria3",
 		"QuitApplication", "farmIcon", "farmNotification", "autoclickertime" };
 
-	/// <summary>The panel that holds each list of rows, by the start of the list's name.</summary>
+	/// <summary>The object that holds each list of rows or inner part, by the start of its name.</summary>
 	static readonly string[][] rows = {
-		new[] { "reputation", "Reputation" }, new[] { "territories", "Territory" }, new[] { "Operations", "Operations" },
+		new[] { "reputation", "Reputation" }, new[] { "territories", "Territory" }, new[] { "Operations", "farmScrollView" },
+		new[] { "farmScrollView", "Operations" }, new[] { "farmunlock", "Operations" }, new[] { "watchAdpopupLabel", "watchAdpopup" },
 		new[] { "Customize", "customization" }, new[] { "customize", "customization" }, new[] { "store", "store" },
 		new[] { "ranking", "trophies" }, new[] { "fbicards", "fbi" } };
 
@@ -66,8 +67,8 @@ public static class Player
 			{
 				var made = Make(field.Name, type, parent);
 				field.SetValue(game, made);
-				if (closed.Contains(field.Name) || field.Name.ToLower().Contains("popup"))
-					((made as GameObject) ?? ((Component)made).gameObject).SetActive(false);
+				if (made is GameObject go && (closed.Contains(field.Name) || field.Name.ToLower().Contains("popup")))
+					go.SetActive(false);
 			}
 		}
 		foreach (var label in game.labels)
