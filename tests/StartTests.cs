@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -21,5 +22,13 @@ public class StartTests
 		Assert.Equal("$ 420", game.gameScoreLabel.text);
 		Assert.Equal("1", PlayerPrefs.GetString("territoriesLevel0"));
 		Assert.Equal("160", PlayerPrefs.GetString("territoriesPrice0"));
+	}
+
+	[Fact]
+	public void EachLaunchReplacesTheThreeComebackReminders()
+	{
+		Scene.Fresh();
+		Player.Launch();
+		Assert.Equal(new long[] { 3 * 86400, 7 * 86400, 11 * 86400 }, Prime31.EtceteraAndroid.notifications.Select(n => n.secondsFromNow));
 	}
 }

@@ -1,6 +1,6 @@
 // Stand-in for Prime31's EtceteraAndroid, FlurryAnalytics and Utils (device services, not
-// rebuilt): notifications are kept in a list with an id each; the review page, web view and share
-// sheet print what they would open; analytics and logging print.
+// rebuilt): notifications are kept in a list with an id each and printed when scheduled; the
+// review page, web view and share sheet print what they would open; analytics and logging print.
 using System;
 using System.IO;
 using System.Collections.Generic;
@@ -33,6 +33,7 @@ namespace Prime31
 		public static int scheduleNotification(AndroidNotificationConfiguration config)
 		{
 			notifications.Add(config);
+			Console.WriteLine("[notification] in " + config.secondsFromNow + " s: " + config.title + ": " + config.subtitle);
 			return ++lastId;
 		}
 
