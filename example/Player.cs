@@ -32,6 +32,12 @@ public static class Player
 	public static GameManager game;
 	public static GameObject packet;
 
+	/// <summary>A panel or popup that the scene holds closed until the game opens it.</summary>
+	static bool Closable(FieldInfo field)
+	{
+		return field.FieldType == typeof(GameObject) && (closed.Contains(field.Name) || field.Name.ToLower().Contains("popup"));
+	}
+
 	static FieldInfo[] Fields()
 	{
 		return typeof(GameManager).GetFields(BindingFlags.Instance | BindingFlags.Public).Where(f => f.DeclaringType == typeof(GameManager)).ToArray();
@@ -67,8 +73,7 @@ public static class Player
 			{
 				var made = Make(field.Name, type, parent);
 				field.SetValue(game, made);
-				if (made is GameObject go && (closed.Contains(field.Name) || field.Name.ToLower().Contains("popup")))
-					go.SetActive(false);
+				if (Closable(field)) ((GameObject)made).SetActive(false);
 			}
 		}
 		foreach (var label in game.labels)
@@ -183,7 +188,7 @@ public static class Player
 	public static string Show()
 	{
 		var text = new System.Text.StringBuilder();
-		var open = Fields().Where(f => f.FieldType == typeof(GameObject) && (closed.Contains(f.Name) || f.Name.ToLower().Contains("popup")) && IsOpen(f.Name));
+		var open = Fields().Where(f => Closable(f) && IsOpen(f.Name));
 		text.AppendLine("open: " + string.Join(", ", open.Select(f => f.Name)));
 		foreach (var field in Fields().Where(f => f.FieldType == typeof(UILabel)))
 		{
