@@ -7,8 +7,7 @@ public class SlipTests
 	[Fact]
 	public void AdMobWatchStartsOneThirtySecondCooldown()
 	{
-		var game = Scene.Fresh();
-		Player.Click("tutorialCloseClick");
+		var game = Scene.Ready();
 		Player.Click("MagicBallClick");
 		Player.Click("magicBallVideoClick");
 		Assert.False(game.magicBallIconIcon.activeSelf);
@@ -50,8 +49,7 @@ public class SlipTests
 	[Fact]
 	public void ReputationRowOneShowsThePriceItCharges()
 	{
-		var game = Scene.Fresh();
-		Player.Click("tutorialCloseClick");
+		var game = Scene.Ready();
 		Player.Click("ReputationClick");
 		Assert.Equal("6.82K", game.reputationPrice[1].text);
 
