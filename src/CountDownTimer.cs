@@ -56,9 +56,9 @@ public class CountDownTimer : MonoBehaviour
             // value of 50 against a capacity of 200 gives 6250 / 200 = 31.
             BigInteger temp1 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), BigInteger.Parse("125"));
             BigInteger temp2 = BigInteger.Divide(temp1, BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")));
-            // int.Parse throws if the ratio does not fit in an int, which can happen when
-            // earnedvalue is far above capacity before the clamp below runs.
-            gm.farmindicator.transform.localScale = new Vector3(int.Parse(temp2.ToString()), 1, 1);
+            // The ratio is capped at 125 before int.Parse, since earnedvalue can be far above
+            // capacity after a long time away, before the clamp below runs.
+            gm.farmindicator.transform.localScale = new Vector3(int.Parse(BigInteger.Min(temp2, 125).ToString()), 1, 1);
             if (BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) >= BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")))
             {
 

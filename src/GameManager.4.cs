@@ -647,9 +647,9 @@ public partial class GameManager : MonoBehaviour
                 // earned of 100 capacity gives a width of 50.
                 BigInteger temp = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), BigInteger.Parse("125"));
                 BigInteger tempresult = BigInteger.Divide(temp, BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")));
-                // int.Parse needs the ratio to fit in an int. Once earned reaches capacity, the
-                // next block caps it at 125.
-                farmindicator.transform.localScale = new Vector3(int.Parse(tempresult.ToString()), 1, 1);
+                // The ratio is capped at 125 before int.Parse, so an earned value far above
+                // capacity still fits in an int; the next block then clamps the earnings.
+                farmindicator.transform.localScale = new Vector3(int.Parse(BigInteger.Min(tempresult, 125).ToString()), 1, 1);
                 if (BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) >= BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")))
                 {
                     farmindicator.transform.localScale = new Vector3(125, 1, 1);

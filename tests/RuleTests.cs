@@ -55,5 +55,18 @@ public class RuleTests
 		Player.Wait(0.1f);
 		Assert.Equal(0, PlayerPrefs.GetInt("magicballshow"));
 		Assert.True(game.magicBallIconIcon.activeSelf);
+
+		PlayerPrefs.SetString("totalhrs", "6000000000");
+		PlayerPrefs.SetString("totalcapacity", "100");
+		foreach (var openFarm in new[] { false, true })
+		{
+			Player.Pause();
+			PlayerPrefs.SetString("sysString", DateTime.Now.AddDays(-1).ToBinary().ToString());
+			Player.Resume();
+			Assert.DoesNotContain("Exception", Scene.Printed(() => { if (openFarm) Player.Click("FarmClick"); else Player.Wait(0.1f); }));
+			Assert.Equal("100", PlayerPrefs.GetString("earnedvalue"));
+			Assert.Equal(125, game.farmindicator.transform.localScale.x);
+		}
+		Assert.True(Player.IsOpen("farm"));
 	}
 }
