@@ -356,8 +356,8 @@ public partial class GameManager : MonoBehaviour
         {
             MagicBallPopUp.SetActive(false);
 
-            // A failed Unity Ads show lowers this counter by one again in HandleShowResult, so a
-            // failed video does not use up a tier.
+            // A failed Unity Ads show, or no ad ready at all, lowers this counter by one again in
+            // HandleShowResult, so a failed video does not use up a tier.
             PlayerPrefs.SetInt("magicautoclickonce", PlayerPrefs.GetInt("magicautoclickonce") + 1);
 
             if (PlayerPrefs.GetInt("autoclickerlifeonce") == 0 )
@@ -381,6 +381,10 @@ public partial class GameManager : MonoBehaviour
                 ShowOptions options = new ShowOptions();
                 options.resultCallback = HandleShowResult;
                 Advertisement.Show("magicball", options);
+            }
+            else
+            {
+                HandleShowResult(ShowResult.Failed);
             }
             
 

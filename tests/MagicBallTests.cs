@@ -41,6 +41,10 @@ public class MagicBallTests
 		Assert.Equal(1100, (int)Scene.Score());
 		Player.Wait(31f);
 
+		Advertisement.Reset();
+		Watch();
+		Assert.Equal(1, PlayerPrefs.GetInt("magicautoclickonce"));
+		Advertisement.Initialize("");
 		Advertisement.result = ShowResult.Failed;
 		Watch();
 		Assert.Equal(1, PlayerPrefs.GetInt("magicautoclickonce"));
