@@ -58,12 +58,12 @@ public class RuleTests
 
 		PlayerPrefs.SetString("totalhrs", "6000000000");
 		PlayerPrefs.SetString("totalcapacity", "100");
-		foreach (var openFarm in new[] { false, true })
+		foreach (var afterResume in new Action[] { () => Player.Wait(0.1f), () => Player.Click("FarmClick") })
 		{
 			Player.Pause();
 			PlayerPrefs.SetString("sysString", DateTime.Now.AddDays(-1).ToBinary().ToString());
 			Player.Resume();
-			Assert.DoesNotContain("Exception", Scene.Printed(() => { if (openFarm) Player.Click("FarmClick"); else Player.Wait(0.1f); }));
+			Assert.DoesNotContain("Exception", Scene.Printed(afterResume));
 			Assert.Equal("100", PlayerPrefs.GetString("earnedvalue"));
 			Assert.Equal(125, game.farmindicator.transform.localScale.x);
 		}
