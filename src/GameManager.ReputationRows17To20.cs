@@ -8,9 +8,7 @@ public partial class GameManager : MonoBehaviour
 
 
 
-    /// <summary>
-    /// //////////////////REPUTATION///////////////////////////////
-    /// </summary>
+    ////////////////////REPUTATION///////////////////////////////
     public void EnterprenurClick()
     {
         // Each rank method runs only after the previous rank has set its lock flag to 1. When the

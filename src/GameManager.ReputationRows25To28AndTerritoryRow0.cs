@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using System.Numerics;
 public partial class GameManager : MonoBehaviour {
 
-    //UNITY METHODS Part-1
     public void FullTimeSupplierClick()
     {
         //EnableAllCondition
@@ -657,7 +656,6 @@ public partial class GameManager : MonoBehaviour {
     }
 
 
-    //UNITY METHODS Part-2
     public void MoscowRussiaClick()
     {
         // A territory's price is read from PlayerPrefs, not from a literal, so territoriesPrice0
