@@ -12,10 +12,10 @@ public partial class GameManager : MonoBehaviour
             if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice16")))
             {
                 // The check above means this difference is never negative.
-                mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice16"));
+                newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice16"));
                 // The new score is stored before it is read back for display, so the label always
                 // shows the stored value.
-                PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                PlayerPrefs.SetString("gamescore", newScore.ToString());
                 // A score of up to six characters shows as plain digits. From seven digits on, for
                 // example 1000000, Calculations formats it. The score cannot be negative here, so
                 // the length counts digits only.
@@ -29,8 +29,8 @@ public partial class GameManager : MonoBehaviour
                 }
                 // Levels are kept as BigInteger strings like every other value here. One purchase
                 // raises the level by exactly one.
-                var operationslevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel16")) + BigInteger.Parse("1");
-                PlayerPrefs.SetString("operationsLevel16", operationslevel.ToString());
+                var newLevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel16")) + BigInteger.Parse("1");
+                PlayerPrefs.SetString("operationsLevel16", newLevel.ToString());
                 // The level label shows the raw digit string, unlike the benefit and price labels,
                 // which go through Calculations.
                 OperationsLevel[16].text = PlayerPrefs.GetString("operationsLevel16");
@@ -39,17 +39,17 @@ public partial class GameManager : MonoBehaviour
                 // raise on the next lines only counts toward the following purchase. With a
                 // benefit of 670000000000000, totalhrs grows by that amount and the benefit
                 // becomes 1340000000000000.
-                var totalHrs = BigInteger.Parse(PlayerPrefs.GetString("totalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit16"));
-                PlayerPrefs.SetString("totalhrs", totalHrs.ToString());
+                var newTotal = BigInteger.Parse(PlayerPrefs.GetString("totalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit16"));
+                PlayerPrefs.SetString("totalhrs", newTotal.ToString());
                 // Each purchase adds a fixed 670000000000000 to the benefit, so the benefit grows
                 // linearly while the price grows by doubling.
-                var operationsBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit16")) + BigInteger.Parse("670000000000000");
-                PlayerPrefs.SetString("operationsBenifit16", operationsBenifit.ToString());
+                var newBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit16")) + BigInteger.Parse("670000000000000");
+                PlayerPrefs.SetString("operationsBenifit16", newBenifit.ToString());
                 OperationsBenifit[16].text = Calculations(PlayerPrefs.GetString("operationsBenifit16"));
                 // The price doubles on each purchase, so after n purchases it is the starting
                 // price times 2^n. For example, 500 becomes 1000, then 2000, then 4000.
-                var operation = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice16")) * BigInteger.Parse("2");
-                PlayerPrefs.SetString("operationsPrice16", operation.ToString());
+                var newPrice = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice16")) * BigInteger.Parse("2");
+                PlayerPrefs.SetString("operationsPrice16", newPrice.ToString());
                 // The label shows the doubled price, which is the cost of the next purchase.
                 OperationsPrice[16].text = Calculations(PlayerPrefs.GetString("operationsPrice16"));
 
@@ -78,8 +78,8 @@ public partial class GameManager : MonoBehaviour
             // throughout, or another row's labels or highlight change.
             if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice17")))
             {
-                mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice17"));
-                PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice17"));
+                PlayerPrefs.SetString("gamescore", newScore.ToString());
                 if (PlayerPrefs.GetString("gamescore").Length <= 6)
                 {
                     gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -88,21 +88,21 @@ public partial class GameManager : MonoBehaviour
                 {
                     gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
                 }
-                var operationslevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel17")) + BigInteger.Parse("1");
-                PlayerPrefs.SetString("operationsLevel17", operationslevel.ToString());
+                var newLevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel17")) + BigInteger.Parse("1");
+                PlayerPrefs.SetString("operationsLevel17", newLevel.ToString());
                 OperationsLevel[17].text = PlayerPrefs.GetString("operationsLevel17");
 
                 // Operations 17, 19, 21, 23 and 25 add to totalcapacity, and operations 16, 18,
                 // 20, 22, 24 and 26 add to totalhrs. Keep that split when changing or adding an
                 // operation.
-                var totalcapacity = BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit17"));
-                PlayerPrefs.SetString("totalcapacity", totalcapacity.ToString());
+                var newTotal = BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit17"));
+                PlayerPrefs.SetString("totalcapacity", newTotal.ToString());
                 // Three purchases raise this benefit by 21900000000000000 over its starting value.
-                var operationsBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit17")) + BigInteger.Parse("7300000000000000");
-                PlayerPrefs.SetString("operationsBenifit17", operationsBenifit.ToString());
+                var newBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit17")) + BigInteger.Parse("7300000000000000");
+                PlayerPrefs.SetString("operationsBenifit17", newBenifit.ToString());
                 OperationsBenifit[17].text = Calculations(PlayerPrefs.GetString("operationsBenifit17"));
-                var operation = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice17")) * BigInteger.Parse("2");
-                PlayerPrefs.SetString("operationsPrice17", operation.ToString());
+                var newPrice = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice17")) * BigInteger.Parse("2");
+                PlayerPrefs.SetString("operationsPrice17", newPrice.ToString());
                 OperationsPrice[17].text = Calculations(PlayerPrefs.GetString("operationsPrice17"));
 
                 for (int i = 0; i < 29; i++)
@@ -125,8 +125,8 @@ public partial class GameManager : MonoBehaviour
             // operation 16.
             if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice18")))
             {
-                mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice18"));
-                PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice18"));
+                PlayerPrefs.SetString("gamescore", newScore.ToString());
                 if (PlayerPrefs.GetString("gamescore").Length <= 6)
                 {
                     gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -135,17 +135,17 @@ public partial class GameManager : MonoBehaviour
                 {
                     gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
                 }
-                var operationslevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel18")) + BigInteger.Parse("1");
-                PlayerPrefs.SetString("operationsLevel18", operationslevel.ToString());
+                var newLevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel18")) + BigInteger.Parse("1");
+                PlayerPrefs.SetString("operationsLevel18", newLevel.ToString());
                 OperationsLevel[18].text = PlayerPrefs.GetString("operationsLevel18");
 
-                var totalHrs = BigInteger.Parse(PlayerPrefs.GetString("totalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit18"));
-                PlayerPrefs.SetString("totalhrs", totalHrs.ToString());
-                var operationsBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit18")) + BigInteger.Parse("12000000000000000");
-                PlayerPrefs.SetString("operationsBenifit18", operationsBenifit.ToString());
+                var newTotal = BigInteger.Parse(PlayerPrefs.GetString("totalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit18"));
+                PlayerPrefs.SetString("totalhrs", newTotal.ToString());
+                var newBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit18")) + BigInteger.Parse("12000000000000000");
+                PlayerPrefs.SetString("operationsBenifit18", newBenifit.ToString());
                 OperationsBenifit[18].text = Calculations(PlayerPrefs.GetString("operationsBenifit18"));
-                var operation = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice18")) * BigInteger.Parse("2");
-                PlayerPrefs.SetString("operationsPrice18", operation.ToString());
+                var newPrice = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice18")) * BigInteger.Parse("2");
+                PlayerPrefs.SetString("operationsPrice18", newPrice.ToString());
                 OperationsPrice[18].text = Calculations(PlayerPrefs.GetString("operationsPrice18"));
 
                 for (int i = 0; i < 29; i++)
@@ -167,8 +167,8 @@ public partial class GameManager : MonoBehaviour
         // operation 17.
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice19")))
         {
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice19"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice19"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -177,17 +177,17 @@ public partial class GameManager : MonoBehaviour
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            var operationslevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel19")) + BigInteger.Parse("1");
-            PlayerPrefs.SetString("operationsLevel19", operationslevel.ToString());
+            var newLevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel19")) + BigInteger.Parse("1");
+            PlayerPrefs.SetString("operationsLevel19", newLevel.ToString());
             OperationsLevel[19].text = PlayerPrefs.GetString("operationsLevel19");
 
-            var totalcapacity = BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit19"));
-            PlayerPrefs.SetString("totalcapacity", totalcapacity.ToString());
-            var operationsBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit19")) + BigInteger.Parse("67000000000000000");
-            PlayerPrefs.SetString("operationsBenifit19", operationsBenifit.ToString());
+            var newTotal = BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit19"));
+            PlayerPrefs.SetString("totalcapacity", newTotal.ToString());
+            var newBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit19")) + BigInteger.Parse("67000000000000000");
+            PlayerPrefs.SetString("operationsBenifit19", newBenifit.ToString());
             OperationsBenifit[19].text = Calculations(PlayerPrefs.GetString("operationsBenifit19"));
-            var operation = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice19")) * BigInteger.Parse("2");
-            PlayerPrefs.SetString("operationsPrice19", operation.ToString());
+            var newPrice = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice19")) * BigInteger.Parse("2");
+            PlayerPrefs.SetString("operationsPrice19", newPrice.ToString());
             OperationsPrice[19].text = Calculations(PlayerPrefs.GetString("operationsPrice19"));
 
             for (int i = 0; i < 29; i++)
@@ -208,8 +208,8 @@ public partial class GameManager : MonoBehaviour
             // Upgrades operation 20 and credits totalhrs.
             if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice20")))
             {
-                mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice20"));
-                PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice20"));
+                PlayerPrefs.SetString("gamescore", newScore.ToString());
                 if (PlayerPrefs.GetString("gamescore").Length <= 6)
                 {
                     gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -218,17 +218,17 @@ public partial class GameManager : MonoBehaviour
                 {
                     gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
                 }
-                var operationslevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel20")) + BigInteger.Parse("1");
-                PlayerPrefs.SetString("operationsLevel20", operationslevel.ToString());
+                var newLevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel20")) + BigInteger.Parse("1");
+                PlayerPrefs.SetString("operationsLevel20", newLevel.ToString());
                 OperationsLevel[20].text = PlayerPrefs.GetString("operationsLevel20");
 
-                var totalHrs = BigInteger.Parse(PlayerPrefs.GetString("totalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit20"));
-                PlayerPrefs.SetString("totalhrs", totalHrs.ToString());
-                var operationsBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit20")) + BigInteger.Parse("880000000000000000");
-                PlayerPrefs.SetString("operationsBenifit20", operationsBenifit.ToString());
+                var newTotal = BigInteger.Parse(PlayerPrefs.GetString("totalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit20"));
+                PlayerPrefs.SetString("totalhrs", newTotal.ToString());
+                var newBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit20")) + BigInteger.Parse("880000000000000000");
+                PlayerPrefs.SetString("operationsBenifit20", newBenifit.ToString());
                 OperationsBenifit[20].text = Calculations(PlayerPrefs.GetString("operationsBenifit20"));
-                var operation = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice20")) * BigInteger.Parse("2");
-                PlayerPrefs.SetString("operationsPrice20", operation.ToString());
+                var newPrice = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice20")) * BigInteger.Parse("2");
+                PlayerPrefs.SetString("operationsPrice20", newPrice.ToString());
                 OperationsPrice[20].text = Calculations(PlayerPrefs.GetString("operationsPrice20"));
 
                 for (int i = 0; i < 29; i++)
@@ -252,8 +252,8 @@ public partial class GameManager : MonoBehaviour
     {
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice21")))
         {
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice21"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice21"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -262,19 +262,19 @@ public partial class GameManager : MonoBehaviour
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            var operationslevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel21")) + BigInteger.Parse("1");
-            PlayerPrefs.SetString("operationsLevel21", operationslevel.ToString());
+            var newLevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel21")) + BigInteger.Parse("1");
+            PlayerPrefs.SetString("operationsLevel21", newLevel.ToString());
             OperationsLevel[21].text = PlayerPrefs.GetString("operationsLevel21");
 
-            var totalcapacity = BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit21"));
-            PlayerPrefs.SetString("totalcapacity", totalcapacity.ToString());
+            var newTotal = BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit21"));
+            PlayerPrefs.SetString("totalcapacity", newTotal.ToString());
             // 220000000000000000000 is beyond the range of both long and ulong, so this step, like
             // the larger ones after it, can only be given as a string parsed into BigInteger.
-            var operationsBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit21")) + BigInteger.Parse("220000000000000000000");
-            PlayerPrefs.SetString("operationsBenifit21", operationsBenifit.ToString());
+            var newBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit21")) + BigInteger.Parse("220000000000000000000");
+            PlayerPrefs.SetString("operationsBenifit21", newBenifit.ToString());
             OperationsBenifit[21].text = Calculations(PlayerPrefs.GetString("operationsBenifit21"));
-            var operation = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice21")) * BigInteger.Parse("2");
-            PlayerPrefs.SetString("operationsPrice21", operation.ToString());
+            var newPrice = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice21")) * BigInteger.Parse("2");
+            PlayerPrefs.SetString("operationsPrice21", newPrice.ToString());
             OperationsPrice[21].text = Calculations(PlayerPrefs.GetString("operationsPrice21"));
 
             for (int i = 0; i < 29; i++)
@@ -296,8 +296,8 @@ public partial class GameManager : MonoBehaviour
         // Upgrades operation 22 and credits totalhrs.
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice22")))
         {
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice22"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice22"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -306,19 +306,19 @@ public partial class GameManager : MonoBehaviour
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            var operationslevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel22")) + BigInteger.Parse("1");
-            PlayerPrefs.SetString("operationsLevel22", operationslevel.ToString());
+            var newLevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel22")) + BigInteger.Parse("1");
+            PlayerPrefs.SetString("operationsLevel22", newLevel.ToString());
             OperationsLevel[22].text = PlayerPrefs.GetString("operationsLevel22");
 
-            var totalHrs = BigInteger.Parse(PlayerPrefs.GetString("totalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit22"));
-            PlayerPrefs.SetString("totalhrs", totalHrs.ToString());
+            var newTotal = BigInteger.Parse(PlayerPrefs.GetString("totalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit22"));
+            PlayerPrefs.SetString("totalhrs", newTotal.ToString());
             // 3000000000000000000000 is added per purchase. It is too large for a built-in integer
             // type, so it is parsed from a string.
-            var operationsBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit22")) + BigInteger.Parse("3000000000000000000000");
-            PlayerPrefs.SetString("operationsBenifit22", operationsBenifit.ToString());
+            var newBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit22")) + BigInteger.Parse("3000000000000000000000");
+            PlayerPrefs.SetString("operationsBenifit22", newBenifit.ToString());
             OperationsBenifit[22].text = Calculations(PlayerPrefs.GetString("operationsBenifit22"));
-            var operation = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice22")) * BigInteger.Parse("2");
-            PlayerPrefs.SetString("operationsPrice22", operation.ToString());
+            var newPrice = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice22")) * BigInteger.Parse("2");
+            PlayerPrefs.SetString("operationsPrice22", newPrice.ToString());
             OperationsPrice[22].text = Calculations(PlayerPrefs.GetString("operationsPrice22"));
 
             for (int i = 0; i < 29; i++)
@@ -339,8 +339,8 @@ public partial class GameManager : MonoBehaviour
         // Upgrades operation 23 and credits totalcapacity.
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice23")))
         {
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice23"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice23"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -349,17 +349,17 @@ public partial class GameManager : MonoBehaviour
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            var operationslevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel23")) + BigInteger.Parse("1");
-            PlayerPrefs.SetString("operationsLevel23", operationslevel.ToString());
+            var newLevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel23")) + BigInteger.Parse("1");
+            PlayerPrefs.SetString("operationsLevel23", newLevel.ToString());
             OperationsLevel[23].text = PlayerPrefs.GetString("operationsLevel23");
 
-            var totalcapacity = BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit23"));
-            PlayerPrefs.SetString("totalcapacity", totalcapacity.ToString());
-            var operationsBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit23")) + BigInteger.Parse("8800000000000000000000");
-            PlayerPrefs.SetString("operationsBenifit23", operationsBenifit.ToString());
+            var newTotal = BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit23"));
+            PlayerPrefs.SetString("totalcapacity", newTotal.ToString());
+            var newBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit23")) + BigInteger.Parse("8800000000000000000000");
+            PlayerPrefs.SetString("operationsBenifit23", newBenifit.ToString());
             OperationsBenifit[23].text = Calculations(PlayerPrefs.GetString("operationsBenifit23"));
-            var operation = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice23")) * BigInteger.Parse("2");
-            PlayerPrefs.SetString("operationsPrice23", operation.ToString());
+            var newPrice = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice23")) * BigInteger.Parse("2");
+            PlayerPrefs.SetString("operationsPrice23", newPrice.ToString());
             OperationsPrice[23].text = Calculations(PlayerPrefs.GetString("operationsPrice23"));
 
             for (int i = 0; i < 29; i++)
@@ -380,8 +380,8 @@ public partial class GameManager : MonoBehaviour
         // Upgrades operation 24 and credits totalhrs.
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice24")))
         {
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice24"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice24"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -390,19 +390,19 @@ public partial class GameManager : MonoBehaviour
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            var operationslevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel24")) + BigInteger.Parse("1");
-            PlayerPrefs.SetString("operationsLevel24", operationslevel.ToString());
+            var newLevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel24")) + BigInteger.Parse("1");
+            PlayerPrefs.SetString("operationsLevel24", newLevel.ToString());
             OperationsLevel[24].text = PlayerPrefs.GetString("operationsLevel24");
 
-            var totalHrs = BigInteger.Parse(PlayerPrefs.GetString("totalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit24"));
-            PlayerPrefs.SetString("totalhrs", totalHrs.ToString());
+            var newTotal = BigInteger.Parse(PlayerPrefs.GetString("totalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit24"));
+            PlayerPrefs.SetString("totalhrs", newTotal.ToString());
             // This increment is smaller than the one for operation 23, so benefit steps do not
             // always rise with the operation number.
-            var operationsBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit24")) + BigInteger.Parse("7770000000000000000000");
-            PlayerPrefs.SetString("operationsBenifit24", operationsBenifit.ToString());
+            var newBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit24")) + BigInteger.Parse("7770000000000000000000");
+            PlayerPrefs.SetString("operationsBenifit24", newBenifit.ToString());
             OperationsBenifit[24].text = Calculations(PlayerPrefs.GetString("operationsBenifit24"));
-            var operation = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice24")) * BigInteger.Parse("2");
-            PlayerPrefs.SetString("operationsPrice24", operation.ToString());
+            var newPrice = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice24")) * BigInteger.Parse("2");
+            PlayerPrefs.SetString("operationsPrice24", newPrice.ToString());
             OperationsPrice[24].text = Calculations(PlayerPrefs.GetString("operationsPrice24"));
 
             for (int i = 0; i < 29; i++)
@@ -423,8 +423,8 @@ public partial class GameManager : MonoBehaviour
         // Upgrades operation 25 and credits totalcapacity.
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice25")))
         {
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice25"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice25"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -433,18 +433,18 @@ public partial class GameManager : MonoBehaviour
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            var operationslevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel25")) + BigInteger.Parse("1");
-            PlayerPrefs.SetString("operationsLevel25", operationslevel.ToString());
+            var newLevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel25")) + BigInteger.Parse("1");
+            PlayerPrefs.SetString("operationsLevel25", newLevel.ToString());
             OperationsLevel[25].text = PlayerPrefs.GetString("operationsLevel25");
 
             // The sum is stored under totalcapacity, as with the other odd-numbered operations.
-            var totalSold = BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit25"));
-            PlayerPrefs.SetString("totalcapacity", totalSold.ToString());
-            var operationsBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit25")) + BigInteger.Parse("14000000000000000000000");
-            PlayerPrefs.SetString("operationsBenifit25", operationsBenifit.ToString());
+            var newTotal = BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit25"));
+            PlayerPrefs.SetString("totalcapacity", newTotal.ToString());
+            var newBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit25")) + BigInteger.Parse("14000000000000000000000");
+            PlayerPrefs.SetString("operationsBenifit25", newBenifit.ToString());
             OperationsBenifit[25].text = Calculations(PlayerPrefs.GetString("operationsBenifit25"));
-            var operation = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice25")) * BigInteger.Parse("2");
-            PlayerPrefs.SetString("operationsPrice25", operation.ToString());
+            var newPrice = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice25")) * BigInteger.Parse("2");
+            PlayerPrefs.SetString("operationsPrice25", newPrice.ToString());
             OperationsPrice[25].text = Calculations(PlayerPrefs.GetString("operationsPrice25"));
 
             for (int i = 0; i < 29; i++)
@@ -465,8 +465,8 @@ public partial class GameManager : MonoBehaviour
         // must stay below the 29 highlight boxes.
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice26")))
         {
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice26"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice26"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -475,19 +475,19 @@ public partial class GameManager : MonoBehaviour
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            var operationslevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel26")) + BigInteger.Parse("1");
-            PlayerPrefs.SetString("operationsLevel26", operationslevel.ToString());
+            var newLevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel26")) + BigInteger.Parse("1");
+            PlayerPrefs.SetString("operationsLevel26", newLevel.ToString());
             OperationsLevel[26].text = PlayerPrefs.GetString("operationsLevel26");
 
-            var totalHrs = BigInteger.Parse(PlayerPrefs.GetString("totalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit26"));
-            PlayerPrefs.SetString("totalhrs", totalHrs.ToString());
+            var newTotal = BigInteger.Parse(PlayerPrefs.GetString("totalhrs")) + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit26"));
+            PlayerPrefs.SetString("totalhrs", newTotal.ToString());
             // Each purchase adds 200000000000000000000000 to the benefit. Two purchases add
             // 400000000000000000000000.
-            var operationsBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit26")) + BigInteger.Parse("200000000000000000000000");
-            PlayerPrefs.SetString("operationsBenifit26", operationsBenifit.ToString());
+            var newBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit26")) + BigInteger.Parse("200000000000000000000000");
+            PlayerPrefs.SetString("operationsBenifit26", newBenifit.ToString());
             OperationsBenifit[26].text = Calculations(PlayerPrefs.GetString("operationsBenifit26"));
-            var operation = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice26")) * BigInteger.Parse("2");
-            PlayerPrefs.SetString("operationsPrice26", operation.ToString());
+            var newPrice = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice26")) * BigInteger.Parse("2");
+            PlayerPrefs.SetString("operationsPrice26", newPrice.ToString());
             OperationsPrice[26].text = Calculations(PlayerPrefs.GetString("operationsPrice26"));
 
             for (int i = 0; i < 29; i++)

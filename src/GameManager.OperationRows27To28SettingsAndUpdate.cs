@@ -12,8 +12,8 @@ public partial class GameManager : MonoBehaviour {
 		// Buying needs the whole price in hand. Everything is kept as decimal strings in
 		// PlayerPrefs and parsed as BigInteger, so values can grow past any fixed-size integer.
 		if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("operationsPrice27"))) {
-			mynumber =(BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("operationsPrice27")));
-			PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
+			newScore =(BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("operationsPrice27")));
+			PlayerPrefs.SetString ("gamescore", newScore.ToString ());
 			// Scores of up to six digits are shown as they are; longer ones go through
 			// Calculations for a shortened form.
 			if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
@@ -52,8 +52,8 @@ public partial class GameManager : MonoBehaviour {
 
 	public void MoonBaseMauiWauiClick(){
 		if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString ("operationsPrice28"))) {
-			mynumber =(BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("operationsPrice28")));
-			PlayerPrefs.SetString ("gamescore", mynumber.ToString ());
+			newScore =(BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("operationsPrice28")));
+			PlayerPrefs.SetString ("gamescore", newScore.ToString ());
 			if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 				gameScoreLabel.text = "$ " + PlayerPrefs.GetString ("gamescore");
 			} else {

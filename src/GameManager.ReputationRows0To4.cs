@@ -24,10 +24,10 @@ public partial class GameManager : MonoBehaviour {
             {
                 // The balance is checked before this subtraction, so the stored score never goes
                 // negative. For example, 1000 - 400 = 600.
-                mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("400");
+                newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("400");
                 // The balance is written back before the label is refreshed, because the label
-                // code reads the stored string rather than mynumber.
-                PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                // code reads the stored string rather than newScore.
+                PlayerPrefs.SetString("gamescore", newScore.ToString());
                 // Six characters or fewer, up to 999999, are shown as they are. A seven-digit
                 // balance such as 1234567 is passed to Calculations instead.
                 if (PlayerPrefs.GetString("gamescore").Length <= 6)
@@ -75,8 +75,8 @@ public partial class GameManager : MonoBehaviour {
             // Second and final tier of row 0, costing 800.
             if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("800"))
             {
-                mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("800");
-                PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("800");
+                PlayerPrefs.SetString("gamescore", newScore.ToString());
                 if (PlayerPrefs.GetString("gamescore").Length <= 6)
                 {
                     gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -142,8 +142,8 @@ public partial class GameManager : MonoBehaviour {
                 // check would allow a negative balance.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("6820"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("6820");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("6820");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -180,8 +180,8 @@ public partial class GameManager : MonoBehaviour {
                 // Tier 2 of row 1, costing 13640.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("13640"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("13640");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("13640");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -216,8 +216,8 @@ public partial class GameManager : MonoBehaviour {
                 // The last tier of row 1. On success it completes the row and unlocks row 2.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("34100"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("34100");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("34100");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -278,8 +278,8 @@ public partial class GameManager : MonoBehaviour {
                 // raw, while a larger one may still need Calculations.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("136000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("136000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("136000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -313,8 +313,8 @@ public partial class GameManager : MonoBehaviour {
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("272000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("272000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("272000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -349,8 +349,8 @@ public partial class GameManager : MonoBehaviour {
                 // Final tier of row 2.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("680000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("680000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("680000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -407,8 +407,8 @@ public partial class GameManager : MonoBehaviour {
                 // = 2280000, which is seven characters and goes through Calculations.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("2720000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("2720000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("2720000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -442,8 +442,8 @@ public partial class GameManager : MonoBehaviour {
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("5440000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("5440000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("5440000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -478,8 +478,8 @@ public partial class GameManager : MonoBehaviour {
                 // Final tier of row 3.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("13600000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("13600000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("13600000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -536,8 +536,8 @@ public partial class GameManager : MonoBehaviour {
                 // grows.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("54400000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("54400000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("54400000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -571,8 +571,8 @@ public partial class GameManager : MonoBehaviour {
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("108800000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("108800000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("108800000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -607,8 +607,8 @@ public partial class GameManager : MonoBehaviour {
                 // Final tier of row 4.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("272000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("272000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("272000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");

@@ -28,12 +28,12 @@ public partial class GameManager : MonoBehaviour
                 {
                     // The subtraction cannot go negative because the comparison above has just
                     // passed. The score is parsed again here rather than reused from the check.
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("27600000000000000000");
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("27600000000000000000");
 
 
                     // The balance is stored as a decimal string because it is far beyond the long
                     // range. For example, 27,600,000,000,000,000,000 has 20 digits.
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
 
                     // Up to six digits, the raw value is shown, so 999999 appears as "$ 999999". A
                     // seven-digit value such as 1000000 and anything longer goes through
@@ -95,10 +95,10 @@ public partial class GameManager : MonoBehaviour
                 // The threshold matches the "55.2BB" label written by the previous stage.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("55200000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("55200000000000000000");
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("55200000000000000000");
 
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -148,10 +148,10 @@ public partial class GameManager : MonoBehaviour
                 // 138,000,000,000,000,000,000.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("138000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("138000000000000000000");
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("138000000000000000000");
 
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -239,10 +239,10 @@ public partial class GameManager : MonoBehaviour
                 // when the row unlocks.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("552000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("552000000000000000000");
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("552000000000000000000");
 
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -292,10 +292,10 @@ public partial class GameManager : MonoBehaviour
                 // The threshold matches the "1.10KBB" label.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("1100000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("1100000000000000000000");
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("1100000000000000000000");
 
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -343,10 +343,10 @@ public partial class GameManager : MonoBehaviour
                 // This is the last stage of row 14.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("2750000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("2750000000000000000000");
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("2750000000000000000000");
 
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -425,10 +425,10 @@ public partial class GameManager : MonoBehaviour
                 // The threshold of 11,000,000,000,000,000,000,000 pairs with the "11KBB" label.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("11000000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("11000000000000000000000");
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("11000000000000000000000");
 
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -477,10 +477,10 @@ public partial class GameManager : MonoBehaviour
                 // The threshold matches the "22KBB" label.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("22000000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("22000000000000000000000");
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("22000000000000000000000");
 
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -528,10 +528,10 @@ public partial class GameManager : MonoBehaviour
                 // This is the last stage of row 15.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("55000000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("55000000000000000000000");
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("55000000000000000000000");
 
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -611,10 +611,10 @@ public partial class GameManager : MonoBehaviour
                 // The threshold of 220,000,000,000,000,000,000,000 pairs with the "220KBB" label.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("220000000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("220000000000000000000000");
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("220000000000000000000000");
 
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -663,10 +663,10 @@ public partial class GameManager : MonoBehaviour
                 // The threshold matches the "440KBB" label.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("440000000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("440000000000000000000000");
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("440000000000000000000000");
 
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -716,10 +716,10 @@ public partial class GameManager : MonoBehaviour
                 // This is the last stage of row 16.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("1100000000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("1100000000000000000000000");
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("1100000000000000000000000");
 
 
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {

@@ -27,10 +27,10 @@ public partial class GameManager : MonoBehaviour
                 {
                     // Subtraction happens only after the >= check, so the stored score never goes
                     // negative here. For example, a score of 5e24 minus 4.4e24 leaves 6e23.
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("4400000000000000000000000");
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("4400000000000000000000000");
                     // The score is stored as a decimal string because it exceeds every fixed-size
                     // integer type. It must be saved before the label below reads it back.
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     // Scores of up to 6 digits are shown raw, for example "$ 123456". Longer ones
                     // go through Calculations for the abbreviated form.
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
@@ -84,8 +84,8 @@ public partial class GameManager : MonoBehaviour
                 // The level 2 price is twice the level 1 price: 8.8e24 = 2 × 4.4e24.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("8800000000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("8800000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("8800000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
 
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -124,8 +124,8 @@ public partial class GameManager : MonoBehaviour
                 // The final level costs 22e24 = 2.5 × 8.8e24.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("22000000000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("22000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("22000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -194,8 +194,8 @@ public partial class GameManager : MonoBehaviour
                 // unlocked.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("88000000000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("88000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("88000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -234,8 +234,8 @@ public partial class GameManager : MonoBehaviour
                 // 176e24 = 2 × 88e24, as shown by the "176MBB" label.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("176000000000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("176000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("176000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -271,8 +271,8 @@ public partial class GameManager : MonoBehaviour
                 // 440e24 = 2.5 × 176e24, as shown by the "440MBB" label.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("440000000000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("440000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("440000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -333,8 +333,8 @@ public partial class GameManager : MonoBehaviour
                 // 1760000000000000000000000000 = 1.76BBB, the price set when slot 19 was unlocked.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("1760000000000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("1760000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("1760000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -372,8 +372,8 @@ public partial class GameManager : MonoBehaviour
                 // 3.52e27 = 2 × 1.76e27.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("3520000000000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("3520000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("3520000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -409,8 +409,8 @@ public partial class GameManager : MonoBehaviour
                 // 8.8e27 = 2.5 × 3.52e27.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("8800000000000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("8800000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("8800000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -469,8 +469,8 @@ public partial class GameManager : MonoBehaviour
                 // 35200000000000000000000000000 = 35.2BBB.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("35200000000000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("35200000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("35200000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -508,8 +508,8 @@ public partial class GameManager : MonoBehaviour
                 // 70.4e27 = 2 × 35.2e27.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("70400000000000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("70400000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("70400000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -545,8 +545,8 @@ public partial class GameManager : MonoBehaviour
                 // 176e27 = 2.5 × 70.4e27.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("176000000000000000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("176000000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("176000000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");

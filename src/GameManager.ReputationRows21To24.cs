@@ -29,10 +29,10 @@ public partial class GameManager : MonoBehaviour {
                         // example, a score of 1,000,000,000,000,000,000,000,000,000,000 minus this
                         // cost of 704,000,000,000,000,000,000,000,000,000 leaves
                         // 296,000,000,000,000,000,000,000,000,000.
-                        mynumber = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("704000000000000000000000000000"));
+                        newScore = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("704000000000000000000000000000"));
                         // The new balance is saved before any label or progress key. The label
-                        // code below reads the balance back from PlayerPrefs, not from mynumber.
-                        PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                        // code below reads the balance back from PlayerPrefs, not from newScore.
+                        PlayerPrefs.SetString("gamescore", newScore.ToString());
                         // Balances of up to six digits (at most 999,999) are shown as they are.
                         // Longer strings, such as the 30-digit balance in the example above, go
                         // through Calculations for the shortened form.
@@ -85,8 +85,8 @@ public partial class GameManager : MonoBehaviour {
                     // cost.
                     if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("1400000000000000000000000000000"))
                     {
-                        mynumber = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("1400000000000000000000000000000"));
-                        PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                        newScore = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("1400000000000000000000000000000"));
+                        PlayerPrefs.SetString("gamescore", newScore.ToString());
                         if (PlayerPrefs.GetString("gamescore").Length <= 6)
                         {
                             gameScoreLabel.text = '$' + " " + PlayerPrefs.GetString("gamescore");
@@ -124,8 +124,8 @@ public partial class GameManager : MonoBehaviour {
                     // Buying it completes the rank and unlocks rank 22.
                     if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("3500000000000000000000000000000"))
                     {
-                        mynumber = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("3500000000000000000000000000000"));
-                        PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                        newScore = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("3500000000000000000000000000000"));
+                        PlayerPrefs.SetString("gamescore", newScore.ToString());
                         if (PlayerPrefs.GetString("gamescore").Length <= 6)
                         {
                             gameScoreLabel.text = '$' + " " + PlayerPrefs.GetString("gamescore");
@@ -202,8 +202,8 @@ public partial class GameManager : MonoBehaviour {
                     // if it has more than six digits.
                     if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("36000000000000000000000000000000"))
                     {
-                        mynumber = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("36000000000000000000000000000000"));
-                        PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                        newScore = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("36000000000000000000000000000000"));
+                        PlayerPrefs.SetString("gamescore", newScore.ToString());
                         if (PlayerPrefs.GetString("gamescore").Length <= 6)
                         {
                             gameScoreLabel.text = '$' + " " + PlayerPrefs.GetString("gamescore");
@@ -240,8 +240,8 @@ public partial class GameManager : MonoBehaviour {
                     // the first.
                     if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("72000000000000000000000000000000"))
                     {
-                        mynumber = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("72000000000000000000000000000000"));
-                        PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                        newScore = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("72000000000000000000000000000000"));
+                        PlayerPrefs.SetString("gamescore", newScore.ToString());
                         if (PlayerPrefs.GetString("gamescore").Length <= 6)
                         {
                             gameScoreLabel.text = '$' + " " + PlayerPrefs.GetString("gamescore");
@@ -278,8 +278,8 @@ public partial class GameManager : MonoBehaviour {
                     // completes the rank and unlocks rank 23.
                     if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("180000000000000000000000000000000"))
                     {
-                        mynumber = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("180000000000000000000000000000000"));
-                        PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                        newScore = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("180000000000000000000000000000000"));
+                        PlayerPrefs.SetString("gamescore", newScore.ToString());
                         if (PlayerPrefs.GetString("gamescore").Length <= 6)
                         {
                             gameScoreLabel.text = '$' + " " + PlayerPrefs.GetString("gamescore");
@@ -341,8 +341,8 @@ public partial class GameManager : MonoBehaviour {
                     if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("40000000000000000000000000000000"))
                     {
                         
-                        mynumber = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("40000000000000000000000000000000"));
-                        PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                        newScore = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("40000000000000000000000000000000"));
+                        PlayerPrefs.SetString("gamescore", newScore.ToString());
                         if (PlayerPrefs.GetString("gamescore").Length <= 6)
                         {
                             gameScoreLabel.text = '$' + " " + PlayerPrefs.GetString("gamescore");
@@ -378,8 +378,8 @@ public partial class GameManager : MonoBehaviour {
                     // The second level costs 80,000,000,000,000,000,000,000,000,000,000.
                     if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("80000000000000000000000000000000"))
                     {
-                        mynumber = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("80000000000000000000000000000000"));
-                        PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                        newScore = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("80000000000000000000000000000000"));
+                        PlayerPrefs.SetString("gamescore", newScore.ToString());
                         if (PlayerPrefs.GetString("gamescore").Length <= 6)
                         {
                             gameScoreLabel.text = '$' + " " + PlayerPrefs.GetString("gamescore");
@@ -417,8 +417,8 @@ public partial class GameManager : MonoBehaviour {
                     // unlocks rank 24.
                     if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("200000000000000000000000000000000"))
                     {
-                        mynumber = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("200000000000000000000000000000000"));
-                        PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                        newScore = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("200000000000000000000000000000000"));
+                        PlayerPrefs.SetString("gamescore", newScore.ToString());
                         if (PlayerPrefs.GetString("gamescore").Length <= 6)
                         {
                             gameScoreLabel.text = '$' + " " + PlayerPrefs.GetString("gamescore");
@@ -485,8 +485,8 @@ public partial class GameManager : MonoBehaviour {
                     if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("80000000000000000000000000000000"))
                     {
                         
-                        mynumber = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("80000000000000000000000000000000"));
-                        PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                        newScore = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("80000000000000000000000000000000"));
+                        PlayerPrefs.SetString("gamescore", newScore.ToString());
                         if (PlayerPrefs.GetString("gamescore").Length <= 6)
                         {
                             gameScoreLabel.text = '$' + " " + PlayerPrefs.GetString("gamescore");
@@ -522,8 +522,8 @@ public partial class GameManager : MonoBehaviour {
                     // The second level costs 160,000,000,000,000,000,000,000,000,000,000.
                     if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("160000000000000000000000000000000"))
                     {
-                        mynumber = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("160000000000000000000000000000000"));
-                        PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                        newScore = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("160000000000000000000000000000000"));
+                        PlayerPrefs.SetString("gamescore", newScore.ToString());
                         if (PlayerPrefs.GetString("gamescore").Length <= 6)
                         {
                             gameScoreLabel.text = '$' + " " + PlayerPrefs.GetString("gamescore");
@@ -561,8 +561,8 @@ public partial class GameManager : MonoBehaviour {
                     // completes the rank.
                     if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("400000000000000000000000000000000"))
                     {
-                        mynumber = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("400000000000000000000000000000000"));
-                        PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                        newScore = (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("400000000000000000000000000000000"));
+                        PlayerPrefs.SetString("gamescore", newScore.ToString());
                         if (PlayerPrefs.GetString("gamescore").Length <= 6)
                         {
                             gameScoreLabel.text = '$' + " " + PlayerPrefs.GetString("gamescore");

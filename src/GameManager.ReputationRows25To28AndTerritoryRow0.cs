@@ -19,10 +19,10 @@ public partial class GameManager : MonoBehaviour {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("120000000000000000000000000000000"))
                 {
                     //Reduce Money
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("120000000000000000000000000000000");
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("120000000000000000000000000000000");
                     // The score is saved before the label is built, because the label reads the
-                    // value back from PlayerPrefs rather than from mynumber.
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    // value back from PlayerPrefs rather than from newScore.
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     //Update Money ScoreBoaard
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -79,8 +79,8 @@ public partial class GameManager : MonoBehaviour {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("240000000000000000000000000000000"))
                 {
                     //Reduce Money
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("240000000000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("240000000000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     //Update Money ScoreBoaard
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -123,8 +123,8 @@ public partial class GameManager : MonoBehaviour {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("600000000000000000000000000000000"))
                 {
                     //Reduce Money
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("600000000000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("600000000000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     //Update Money ScoreBoaard
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -204,8 +204,8 @@ public partial class GameManager : MonoBehaviour {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("160000000000000000000000000000000"))
                 {
                     //Reduce Money
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("160000000000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("160000000000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     //Update Money ScoreBoaard
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -249,8 +249,8 @@ public partial class GameManager : MonoBehaviour {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("320000000000000000000000000000000"))
                 {
                     //Reduce Money
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("320000000000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("320000000000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     //Update Money ScoreBoaard
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -293,8 +293,8 @@ public partial class GameManager : MonoBehaviour {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("800000000000000000000000000000000"))
                 {
                     //Reduce Money
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("800000000000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("800000000000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     //Update Money ScoreBoaard
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -367,8 +367,8 @@ public partial class GameManager : MonoBehaviour {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("900000000000000000000000000000000"))
                 {
                     //Reduce Money
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("900000000000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("900000000000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     //Update Money ScoreBoaard
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -413,8 +413,8 @@ public partial class GameManager : MonoBehaviour {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("1800000000000000000000000000000000"))
                 {
                     //Reduce Money
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("1800000000000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("1800000000000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     //Update Money ScoreBoaard
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -456,8 +456,8 @@ public partial class GameManager : MonoBehaviour {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("4500000000000000000000000000000000"))
                 {
                     //Reduce Money
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("4500000000000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("4500000000000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     //Update Money ScoreBoaard
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -526,8 +526,8 @@ public partial class GameManager : MonoBehaviour {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("18000000000000000000000000000000000"))
                 {
                     //Reduce Money
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("18000000000000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("18000000000000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     //Update Money ScoreBoaard
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -569,8 +569,8 @@ public partial class GameManager : MonoBehaviour {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("36000000000000000000000000000000000"))
                 {
                     //Reduce Money
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("36000000000000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("36000000000000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     //Update Money ScoreBoaard
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -612,8 +612,8 @@ public partial class GameManager : MonoBehaviour {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("90000000000000000000000000000000000"))
                 {
                     //Reduce Money
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("90000000000000000000000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("90000000000000000000000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     //Update Money ScoreBoaard
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
@@ -663,10 +663,10 @@ public partial class GameManager : MonoBehaviour {
         if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice0")))
         {
             //Reduce Money
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice0"));
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice0"));
             // The score is saved before the label, because the label reads the value back from
             // PlayerPrefs.
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             //Update Money ScoreBoaard
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {

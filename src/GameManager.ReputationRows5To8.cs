@@ -25,8 +25,8 @@ public partial class GameManager : MonoBehaviour {
                 {
                     // The new balance is never negative, because the subtraction only runs after
                     // the >= check. For example, 1,500,000,000 - 1,080,000,000 leaves 420,000,000.
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("1080000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("1080000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     // Balances of up to six digits are shown raw. Longer strings go through
                     // Calculations for the abbreviated display. For example, "999999" shows as "$
                     // 999999", while "1000000" takes the Calculations path.
@@ -78,8 +78,8 @@ public partial class GameManager : MonoBehaviour {
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("2160000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("2160000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("2160000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
 
@@ -114,8 +114,8 @@ public partial class GameManager : MonoBehaviour {
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("5400000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("5400000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("5400000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
 
@@ -182,8 +182,8 @@ public partial class GameManager : MonoBehaviour {
                 // completed.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("21600000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("21600000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("21600000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -220,8 +220,8 @@ public partial class GameManager : MonoBehaviour {
                 {
                     // For example, a balance of 50,000,000,000 leaves 6,800,000,000 after paying
                     // 43,200,000,000.
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("43200000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("43200000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -255,8 +255,8 @@ public partial class GameManager : MonoBehaviour {
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("108000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("108000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("108000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -313,8 +313,8 @@ public partial class GameManager : MonoBehaviour {
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("432000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("432000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("432000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -351,8 +351,8 @@ public partial class GameManager : MonoBehaviour {
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("864000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("864000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("864000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -389,8 +389,8 @@ public partial class GameManager : MonoBehaviour {
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("2160000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("2160000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("2160000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -449,8 +449,8 @@ public partial class GameManager : MonoBehaviour {
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("8640000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("8640000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("8640000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -487,8 +487,8 @@ public partial class GameManager : MonoBehaviour {
                 // paying 17,280,000,000,000.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("17280000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("17280000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("17280000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -523,8 +523,8 @@ public partial class GameManager : MonoBehaviour {
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("43200000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("43200000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("43200000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");

@@ -32,8 +32,8 @@ public partial class GameManager : MonoBehaviour
                     // balance is parsed again here rather than reused, so the check and the
                     // subtraction read the same saved value only while nothing changes it in
                     // between.
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("172800000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("172800000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     // Balances of up to 6 digits are shown raw, for example "$ 999999". Longer
                     // ones go through Calculations for the short form. This test reads the string
                     // length, so it assumes the value carries no sign or leading zeros.
@@ -92,8 +92,8 @@ public partial class GameManager : MonoBehaviour
                 // Level 2 costs 345600000000000, twice the level-1 price of 172800000000000.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("345600000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("345600000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("345600000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -132,8 +132,8 @@ public partial class GameManager : MonoBehaviour
                 // same 1x, 2x, 5x step pattern the other tiers use.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("864000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("864000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("864000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -203,8 +203,8 @@ public partial class GameManager : MonoBehaviour
                 // another, so changing one tier does not rescale the others.
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("3450000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("3450000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("3450000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -240,8 +240,8 @@ public partial class GameManager : MonoBehaviour
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("6900000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("6900000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("6900000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -278,8 +278,8 @@ public partial class GameManager : MonoBehaviour
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("17250000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("17250000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("17250000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -336,8 +336,8 @@ public partial class GameManager : MonoBehaviour
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("69000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("69000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("69000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -374,8 +374,8 @@ public partial class GameManager : MonoBehaviour
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("138000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("138000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("138000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -411,8 +411,8 @@ public partial class GameManager : MonoBehaviour
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("345000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("345000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("345000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -467,8 +467,8 @@ public partial class GameManager : MonoBehaviour
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("1380000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("1380000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("1380000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -505,8 +505,8 @@ public partial class GameManager : MonoBehaviour
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("2760000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("2760000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("2760000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -543,8 +543,8 @@ public partial class GameManager : MonoBehaviour
             {
                 if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse("6900000000000000000"))
                 {
-                    mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("6900000000000000000");
-                    PlayerPrefs.SetString("gamescore", mynumber.ToString());
+                    newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse("6900000000000000000");
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");

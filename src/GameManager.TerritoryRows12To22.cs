@@ -17,11 +17,11 @@ public partial class GameManager : MonoBehaviour {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice12"))) {
             // This uses the price before it is doubled further down. Nothing is written between
             // the check and here, so both reads see the same price.
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice12"));
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice12"));
 
             // The new score is saved first, and the label below reads it back from PlayerPrefs, so
             // the label always shows the stored value.
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             // A score of up to six digits (at most 999999) is shown as stored. From seven digits
             // on, the text goes through Calculations. The payout and price labels below always go
@@ -35,9 +35,9 @@ public partial class GameManager : MonoBehaviour {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
             // The level rises by exactly one per purchase.
-            System.Numerics.BigInteger a = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel12")) + System.Numerics.BigInteger.Parse("1");
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel12")) + System.Numerics.BigInteger.Parse("1");
             
-            PlayerPrefs.SetString("territoriesLevel12", a.ToString());
+            PlayerPrefs.SetString("territoriesLevel12", newLevel.ToString());
 
             // Array index 12 must match the "12" suffix of the keys, or this slot's labels and
             // highlight land on another territory. The level label shows the raw number without
@@ -49,23 +49,23 @@ public partial class GameManager : MonoBehaviour {
                 // The increment is saved only after this, so it first counts on the next purchase.
                 // With a payout of 5 before the first purchase, the total gains 5 now and 9720005
                 // the next time.
-                System.Numerics.BigInteger b = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit12"));
+                System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit12"));
 
 
-            PlayerPrefs.SetString("territorytotal", b.ToString());
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
             // The payout grows by a fixed step per purchase while the price doubles, so the payout
             // rises linearly and the cost exponentially. After three purchases the payout is
             // 29160000 above where it started.
-            System.Numerics.BigInteger c = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit12")) + System.Numerics.BigInteger.Parse("9720000");
-            PlayerPrefs.SetString("territoriesBenifit12", c.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit12")) + System.Numerics.BigInteger.Parse("9720000");
+            PlayerPrefs.SetString("territoriesBenifit12", newBenifit.ToString());
 
             territoriesBenifit[12].text = Calculations(PlayerPrefs.GetString("territoriesBenifit12"));
 
             // Each purchase doubles the next price. A price of 1000 becomes 2000, and becomes 8000
             // after three purchases.
-            System.Numerics.BigInteger d = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice12")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice12", d.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice12")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice12", newPrice.ToString());
 
             territoriesPrice[12].text = Calculations(PlayerPrefs.GetString("territoriesPrice12"));
 
@@ -91,9 +91,9 @@ public partial class GameManager : MonoBehaviour {
     public void BaliIndonesiaClick()
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice13"))) {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice13"));
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice13"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -103,27 +103,27 @@ public partial class GameManager : MonoBehaviour {
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            System.Numerics.BigInteger a = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel13")) + System.Numerics.BigInteger.Parse("1");
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel13")) + System.Numerics.BigInteger.Parse("1");
 
-            PlayerPrefs.SetString("territoriesLevel13", a.ToString());
+            PlayerPrefs.SetString("territoriesLevel13", newLevel.ToString());
 
             territoriesLevel[13].text = PlayerPrefs.GetString("territoriesLevel13");
 
 
             // As in every handler, the total gains the payout from before this purchase's
             // increment.
-            System.Numerics.BigInteger b = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit13"));
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit13"));
 
 
-            PlayerPrefs.SetString("territorytotal", b.ToString());
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
-            System.Numerics.BigInteger c = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit13")) + System.Numerics.BigInteger.Parse("277770000");
-            PlayerPrefs.SetString("territoriesBenifit13", c.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit13")) + System.Numerics.BigInteger.Parse("277770000");
+            PlayerPrefs.SetString("territoriesBenifit13", newBenifit.ToString());
 
             territoriesBenifit[13].text = Calculations(PlayerPrefs.GetString("territoriesBenifit13"));
 
-            System.Numerics.BigInteger d = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice13")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice13", d.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice13")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice13", newPrice.ToString());
 
             territoriesPrice[13].text = Calculations(PlayerPrefs.GetString("territoriesPrice13"));
 
@@ -146,9 +146,9 @@ public partial class GameManager : MonoBehaviour {
     public void ChristianiaDenmarkClick()
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice14"))) {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice14"));
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice14"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -158,25 +158,25 @@ public partial class GameManager : MonoBehaviour {
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            System.Numerics.BigInteger a = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel14")) + System.Numerics.BigInteger.Parse("1");
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel14")) + System.Numerics.BigInteger.Parse("1");
 
-            PlayerPrefs.SetString("territoriesLevel14", a.ToString());
+            PlayerPrefs.SetString("territoriesLevel14", newLevel.ToString());
 
             territoriesLevel[14].text = PlayerPrefs.GetString("territoriesLevel14");
 
 
-            System.Numerics.BigInteger b = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit14"));
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit14"));
 
 
-            PlayerPrefs.SetString("territorytotal", b.ToString());
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
-            System.Numerics.BigInteger c = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit14")) + System.Numerics.BigInteger.Parse("13330000000");
-            PlayerPrefs.SetString("territoriesBenifit14", c.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit14")) + System.Numerics.BigInteger.Parse("13330000000");
+            PlayerPrefs.SetString("territoriesBenifit14", newBenifit.ToString());
 
             territoriesBenifit[14].text = Calculations(PlayerPrefs.GetString("territoriesBenifit14"));
 
-            System.Numerics.BigInteger d = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice14")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice14", d.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice14")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice14", newPrice.ToString());
 
             territoriesPrice[14].text = Calculations(PlayerPrefs.GetString("territoriesPrice14"));
 
@@ -200,9 +200,9 @@ public partial class GameManager : MonoBehaviour {
     public void TarijaBoliviaClick()
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice15"))) {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice15"));
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice15"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -212,25 +212,25 @@ public partial class GameManager : MonoBehaviour {
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            System.Numerics.BigInteger a = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel15")) + System.Numerics.BigInteger.Parse("1");
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel15")) + System.Numerics.BigInteger.Parse("1");
 
-            PlayerPrefs.SetString("territoriesLevel15", a.ToString());
+            PlayerPrefs.SetString("territoriesLevel15", newLevel.ToString());
 
             territoriesLevel[15].text = PlayerPrefs.GetString("territoriesLevel15");
 
 
-            System.Numerics.BigInteger b = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit15"));
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit15"));
 
 
-            PlayerPrefs.SetString("territorytotal", b.ToString());
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
-            System.Numerics.BigInteger c = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit15")) + System.Numerics.BigInteger.Parse("55550000000");
-            PlayerPrefs.SetString("territoriesBenifit15", c.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit15")) + System.Numerics.BigInteger.Parse("55550000000");
+            PlayerPrefs.SetString("territoriesBenifit15", newBenifit.ToString());
 
             territoriesBenifit[15].text = Calculations(PlayerPrefs.GetString("territoriesBenifit15"));
 
-            System.Numerics.BigInteger d = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice15")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice15", d.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice15")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice15", newPrice.ToString());
 
             territoriesPrice[15].text = Calculations(PlayerPrefs.GetString("territoriesPrice15"));
 
@@ -253,9 +253,9 @@ public partial class GameManager : MonoBehaviour {
     public void HelsinkiFinlandClick()
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice16"))) {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice16"));
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice16"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -265,25 +265,25 @@ public partial class GameManager : MonoBehaviour {
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            System.Numerics.BigInteger a = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel16")) + System.Numerics.BigInteger.Parse("1");
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel16")) + System.Numerics.BigInteger.Parse("1");
 
-            PlayerPrefs.SetString("territoriesLevel16", a.ToString());
+            PlayerPrefs.SetString("territoriesLevel16", newLevel.ToString());
 
             territoriesLevel[16].text = PlayerPrefs.GetString("territoriesLevel16");
 
 
-            System.Numerics.BigInteger b = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit16"));
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit16"));
 
 
-            PlayerPrefs.SetString("territorytotal", b.ToString());
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
-            System.Numerics.BigInteger c = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit16")) + System.Numerics.BigInteger.Parse("122220000000");
-            PlayerPrefs.SetString("territoriesBenifit16", c.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit16")) + System.Numerics.BigInteger.Parse("122220000000");
+            PlayerPrefs.SetString("territoriesBenifit16", newBenifit.ToString());
 
             territoriesBenifit[16].text = Calculations(PlayerPrefs.GetString("territoriesBenifit16"));
 
-            System.Numerics.BigInteger d = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice16")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice16", d.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice16")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice16", newPrice.ToString());
 
             territoriesPrice[16].text = Calculations(PlayerPrefs.GetString("territoriesPrice16"));
 
@@ -307,9 +307,9 @@ public partial class GameManager : MonoBehaviour {
     public void DhakaBangladeshClick()
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice17"))) {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice17"));
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice17"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -319,25 +319,25 @@ public partial class GameManager : MonoBehaviour {
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            System.Numerics.BigInteger a = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel17")) + System.Numerics.BigInteger.Parse("1");
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel17")) + System.Numerics.BigInteger.Parse("1");
 
-            PlayerPrefs.SetString("territoriesLevel17", a.ToString());
+            PlayerPrefs.SetString("territoriesLevel17", newLevel.ToString());
 
             territoriesLevel[17].text = PlayerPrefs.GetString("territoriesLevel17");
 
 
-            System.Numerics.BigInteger b = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit17"));
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit17"));
 
 
-            PlayerPrefs.SetString("territorytotal", b.ToString());
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
-            System.Numerics.BigInteger c = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit17")) + System.Numerics.BigInteger.Parse("13050000000000");
-            PlayerPrefs.SetString("territoriesBenifit17", c.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit17")) + System.Numerics.BigInteger.Parse("13050000000000");
+            PlayerPrefs.SetString("territoriesBenifit17", newBenifit.ToString());
 
             territoriesBenifit[17].text = Calculations(PlayerPrefs.GetString("territoriesBenifit17"));
 
-            System.Numerics.BigInteger d = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice17")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice17", d.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice17")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice17", newPrice.ToString());
 
             territoriesPrice[17].text = Calculations(PlayerPrefs.GetString("territoriesPrice17"));
 
@@ -360,9 +360,9 @@ public partial class GameManager : MonoBehaviour {
     public void RomeItalyClick()
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice18"))) {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice18"));
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice18"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -372,25 +372,25 @@ public partial class GameManager : MonoBehaviour {
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            System.Numerics.BigInteger a = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel18")) + System.Numerics.BigInteger.Parse("1");
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel18")) + System.Numerics.BigInteger.Parse("1");
 
-            PlayerPrefs.SetString("territoriesLevel18", a.ToString());
+            PlayerPrefs.SetString("territoriesLevel18", newLevel.ToString());
 
             territoriesLevel[18].text = PlayerPrefs.GetString("territoriesLevel18");
 
 
-            System.Numerics.BigInteger b = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit18"));
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit18"));
 
 
-            PlayerPrefs.SetString("territorytotal", b.ToString());
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
-            System.Numerics.BigInteger c = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit18")) + System.Numerics.BigInteger.Parse("94400000000000");
-            PlayerPrefs.SetString("territoriesBenifit18", c.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit18")) + System.Numerics.BigInteger.Parse("94400000000000");
+            PlayerPrefs.SetString("territoriesBenifit18", newBenifit.ToString());
 
             territoriesBenifit[18].text = Calculations(PlayerPrefs.GetString("territoriesBenifit18"));
 
-            System.Numerics.BigInteger d = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice18")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice18", d.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice18")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice18", newPrice.ToString());
 
             territoriesPrice[18].text = Calculations(PlayerPrefs.GetString("territoriesPrice18"));
 
@@ -414,9 +414,9 @@ public partial class GameManager : MonoBehaviour {
     public void TijuanaMexicoClick()
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice19"))) {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice19"));
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice19"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -426,25 +426,25 @@ public partial class GameManager : MonoBehaviour {
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            System.Numerics.BigInteger a = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel19")) + System.Numerics.BigInteger.Parse("1");
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel19")) + System.Numerics.BigInteger.Parse("1");
 
-            PlayerPrefs.SetString("territoriesLevel19", a.ToString());
+            PlayerPrefs.SetString("territoriesLevel19", newLevel.ToString());
 
             territoriesLevel[19].text = PlayerPrefs.GetString("territoriesLevel19");
 
 
-            System.Numerics.BigInteger b = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit19"));
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit19"));
 
 
-            PlayerPrefs.SetString("territorytotal", b.ToString());
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
-            System.Numerics.BigInteger c = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit19")) + System.Numerics.BigInteger.Parse("237000000000000");
-            PlayerPrefs.SetString("territoriesBenifit19", c.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit19")) + System.Numerics.BigInteger.Parse("237000000000000");
+            PlayerPrefs.SetString("territoriesBenifit19", newBenifit.ToString());
 
             territoriesBenifit[19].text = Calculations(PlayerPrefs.GetString("territoriesBenifit19"));
 
-            System.Numerics.BigInteger d = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice19")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice19", d.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice19")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice19", newPrice.ToString());
 
             territoriesPrice[19].text = Calculations(PlayerPrefs.GetString("territoriesPrice19"));
 
@@ -467,9 +467,9 @@ public partial class GameManager : MonoBehaviour {
     /// </summary>
     public void KathmanduNepalClick(){
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice20"))) {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice20"));
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice20"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -479,27 +479,27 @@ public partial class GameManager : MonoBehaviour {
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            System.Numerics.BigInteger a = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel20")) + System.Numerics.BigInteger.Parse("1");
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel20")) + System.Numerics.BigInteger.Parse("1");
 
-            PlayerPrefs.SetString("territoriesLevel20", a.ToString());
+            PlayerPrefs.SetString("territoriesLevel20", newLevel.ToString());
 
             territoriesLevel[20].text = PlayerPrefs.GetString("territoriesLevel20");
 
 
-            System.Numerics.BigInteger b = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit20"));
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit20"));
 
 
-            PlayerPrefs.SetString("territorytotal", b.ToString());
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
             // This step already exceeds the range of int, which is one reason the values are kept
             // as BigInteger text rather than as PlayerPrefs integers.
-            System.Numerics.BigInteger c = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit20")) + System.Numerics.BigInteger.Parse("12800000000000000");
-            PlayerPrefs.SetString("territoriesBenifit20", c.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit20")) + System.Numerics.BigInteger.Parse("12800000000000000");
+            PlayerPrefs.SetString("territoriesBenifit20", newBenifit.ToString());
 
             territoriesBenifit[20].text = Calculations(PlayerPrefs.GetString("territoriesBenifit20"));
 
-            System.Numerics.BigInteger d = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice20")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice20", d.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice20")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice20", newPrice.ToString());
 
             territoriesPrice[20].text = Calculations(PlayerPrefs.GetString("territoriesPrice20"));
 
@@ -522,9 +522,9 @@ public partial class GameManager : MonoBehaviour {
     public void KarachiPakistanClick()
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice21"))) {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice21"));
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice21"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -534,25 +534,25 @@ public partial class GameManager : MonoBehaviour {
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            System.Numerics.BigInteger a = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel21")) + System.Numerics.BigInteger.Parse("1");
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel21")) + System.Numerics.BigInteger.Parse("1");
 
-            PlayerPrefs.SetString("territoriesLevel21", a.ToString());
+            PlayerPrefs.SetString("territoriesLevel21", newLevel.ToString());
 
             territoriesLevel[21].text = PlayerPrefs.GetString("territoriesLevel21");
 
 
-            System.Numerics.BigInteger b = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit21"));
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit21"));
 
 
-            PlayerPrefs.SetString("territorytotal", b.ToString());
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
-            System.Numerics.BigInteger c = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit21")) + System.Numerics.BigInteger.Parse("21600000000000000");
-            PlayerPrefs.SetString("territoriesBenifit21", c.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit21")) + System.Numerics.BigInteger.Parse("21600000000000000");
+            PlayerPrefs.SetString("territoriesBenifit21", newBenifit.ToString());
 
             territoriesBenifit[21].text = Calculations(PlayerPrefs.GetString("territoriesBenifit21"));
 
-            System.Numerics.BigInteger d = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice21")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice21", d.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice21")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice21", newPrice.ToString());
 
             territoriesPrice[21].text = Calculations(PlayerPrefs.GetString("territoriesPrice21"));
 
@@ -575,9 +575,9 @@ public partial class GameManager : MonoBehaviour {
     public void GranadaSpainClick()
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice22"))) {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice22"));
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice22"));
 
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -587,25 +587,25 @@ public partial class GameManager : MonoBehaviour {
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            System.Numerics.BigInteger a = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel22")) + System.Numerics.BigInteger.Parse("1");
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel22")) + System.Numerics.BigInteger.Parse("1");
 
-            PlayerPrefs.SetString("territoriesLevel22", a.ToString());
+            PlayerPrefs.SetString("territoriesLevel22", newLevel.ToString());
 
             territoriesLevel[22].text = PlayerPrefs.GetString("territoriesLevel22");
 
 
-            System.Numerics.BigInteger b = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit22"));
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit22"));
 
 
-            PlayerPrefs.SetString("territorytotal", b.ToString());
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
-            System.Numerics.BigInteger c = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit22")) + System.Numerics.BigInteger.Parse("29200000000000000");
-            PlayerPrefs.SetString("territoriesBenifit22", c.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit22")) + System.Numerics.BigInteger.Parse("29200000000000000");
+            PlayerPrefs.SetString("territoriesBenifit22", newBenifit.ToString());
 
             territoriesBenifit[22].text = Calculations(PlayerPrefs.GetString("territoriesBenifit22"));
 
-            System.Numerics.BigInteger d = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice22")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice22", d.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice22")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice22", newPrice.ToString());
 
             territoriesPrice[22].text = Calculations(PlayerPrefs.GetString("territoriesPrice22"));
 

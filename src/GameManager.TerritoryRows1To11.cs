@@ -15,10 +15,10 @@ public partial class GameManager : MonoBehaviour
         // at zero.
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice1")))
         {
-            // This cannot go negative because of the check above. mynumber is a field, so after a
+            // This cannot go negative because of the check above. newScore is a field, so after a
             // purchase it keeps holding the new score.
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice1"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice1"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             // A score of up to six characters is shown raw, for example 999999 as "$ 999999". From
             // 1000000 on, the string goes through Calculations before display.
@@ -27,26 +27,26 @@ public partial class GameManager : MonoBehaviour
 
             // The level rises by exactly one per purchase. Its label shows the raw string, while
             // the benefit and price labels go through Calculations.
-            System.Numerics.BigInteger CalculateTerLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel1")) + System.Numerics.BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel1", CalculateTerLevel.ToString());
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel1")) + System.Numerics.BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel1", newLevel.ToString());
             territoriesLevel[1].text = PlayerPrefs.GetString("territoriesLevel1");
             // This must run before the benefit step below, because the total gains the benefit
             // held before this purchase. With territoriesBenifit1 at 5, territorytotal rises by 5
             // and only then does the benefit become 7. Moving this line after the benefit update
             // would add 7 instead.
-            System.Numerics.BigInteger CalculateTerTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit1"));
-            PlayerPrefs.SetString("territorytotal", CalculateTerTotal.ToString());
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit1"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
             // Slot 1 adds 2 per purchase, so the benefit grows linearly: starting from b, after n
             // purchases it is b + 2n.
-            System.Numerics.BigInteger CalculateTerBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit1")) + System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesBenifit1", CalculateTerBenifit.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit1")) + System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesBenifit1", newBenifit.ToString());
             territoriesBenifit[1].text = Calculations(PlayerPrefs.GetString("territoriesBenifit1"));
             // The price doubles on every purchase, so after n purchases it is the starting price
             // times 2^n; 100 becomes 200, then 400, then 800. The score was already reduced by the
             // old price above, so this update has to stay after that deduction. BigInteger means
             // the doubling never overflows.
-            System.Numerics.BigInteger CalculateTerPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice1")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice1", CalculateTerPrice.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice1")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice1", newPrice.ToString());
             territoriesPrice[1].text = Calculations(PlayerPrefs.GetString("territoriesPrice1"));
 
             // This clears the highlight on slots 0 to 28, so territoriesTransperntBox needs at
@@ -69,24 +69,24 @@ public partial class GameManager : MonoBehaviour
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice2")))
         {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice2"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice2"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6) { gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore"); }
             else { gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore")); }
 
-            System.Numerics.BigInteger CalculateTerLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel2")) + System.Numerics.BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel2", CalculateTerLevel.ToString());
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel2")) + System.Numerics.BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel2", newLevel.ToString());
             territoriesLevel[2].text = PlayerPrefs.GetString("territoriesLevel2");
             // The total takes the old benefit here as well: with territoriesBenifit2 at 10,
             // territorytotal rises by 10 and the benefit then becomes 13.
-            System.Numerics.BigInteger CalculateTerTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit2"));
-            PlayerPrefs.SetString("territorytotal", CalculateTerTotal.ToString());
-            System.Numerics.BigInteger CalculateTerBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit2")) + System.Numerics.BigInteger.Parse("3");
-            PlayerPrefs.SetString("territoriesBenifit2", CalculateTerBenifit.ToString());
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit2"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit2")) + System.Numerics.BigInteger.Parse("3");
+            PlayerPrefs.SetString("territoriesBenifit2", newBenifit.ToString());
             territoriesBenifit[2].text = Calculations(PlayerPrefs.GetString("territoriesBenifit2"));
-            System.Numerics.BigInteger CalculateTerPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice2")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice2", CalculateTerPrice.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice2")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice2", newPrice.ToString());
             territoriesPrice[2].text = Calculations(PlayerPrefs.GetString("territoriesPrice2"));
 
             for (int i = 0; i < 29; i++) { territoriesTransperntBox[i].gameObject.SetActive(false); }
@@ -104,22 +104,22 @@ public partial class GameManager : MonoBehaviour
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice3")))
         {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice3"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice3"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6) { gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore"); }
             else { gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore")); }
 
-            System.Numerics.BigInteger CalculateTerLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel3")) + System.Numerics.BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel3", CalculateTerLevel.ToString());
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel3")) + System.Numerics.BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel3", newLevel.ToString());
             territoriesLevel[3].text = PlayerPrefs.GetString("territoriesLevel3");
-            System.Numerics.BigInteger CalculateTerTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit3"));
-            PlayerPrefs.SetString("territorytotal", CalculateTerTotal.ToString());
-            System.Numerics.BigInteger CalculateTerBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit3")) + System.Numerics.BigInteger.Parse("16");
-            PlayerPrefs.SetString("territoriesBenifit3", CalculateTerBenifit.ToString());
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit3"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit3")) + System.Numerics.BigInteger.Parse("16");
+            PlayerPrefs.SetString("territoriesBenifit3", newBenifit.ToString());
             territoriesBenifit[3].text = Calculations(PlayerPrefs.GetString("territoriesBenifit3"));
-            System.Numerics.BigInteger CalculateTerPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice3")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice3", CalculateTerPrice.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice3")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice3", newPrice.ToString());
             territoriesPrice[3].text = Calculations(PlayerPrefs.GetString("territoriesPrice3"));
 
             for (int i = 0; i < 29; i++) { territoriesTransperntBox[i].gameObject.SetActive(false); }
@@ -137,22 +137,22 @@ public partial class GameManager : MonoBehaviour
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice4")))
         {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice4"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice4"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6) { gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore"); }
             else { gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore")); }
 
-            System.Numerics.BigInteger CalculateTerLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel4")) + System.Numerics.BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel4", CalculateTerLevel.ToString());
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel4")) + System.Numerics.BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel4", newLevel.ToString());
             territoriesLevel[4].text = PlayerPrefs.GetString("territoriesLevel4");
-            System.Numerics.BigInteger CalculateTerTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit4"));
-            PlayerPrefs.SetString("territorytotal", CalculateTerTotal.ToString());
-            System.Numerics.BigInteger CalculateTerBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit4")) + System.Numerics.BigInteger.Parse("50");
-            PlayerPrefs.SetString("territoriesBenifit4", CalculateTerBenifit.ToString());
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit4"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit4")) + System.Numerics.BigInteger.Parse("50");
+            PlayerPrefs.SetString("territoriesBenifit4", newBenifit.ToString());
             territoriesBenifit[4].text = Calculations(PlayerPrefs.GetString("territoriesBenifit4"));
-            System.Numerics.BigInteger CalculateTerPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice4")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice4", CalculateTerPrice.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice4")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice4", newPrice.ToString());
             territoriesPrice[4].text = Calculations(PlayerPrefs.GetString("territoriesPrice4"));
 
             for (int i = 0; i < 29; i++) { territoriesTransperntBox[i].gameObject.SetActive(false); }
@@ -170,22 +170,22 @@ public partial class GameManager : MonoBehaviour
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice5")))
         {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice5"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice5"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6) { gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore"); }
             else { gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore")); }
 
-            System.Numerics.BigInteger CalculateTerLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel5")) + System.Numerics.BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel5", CalculateTerLevel.ToString());
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel5")) + System.Numerics.BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel5", newLevel.ToString());
             territoriesLevel[5].text = PlayerPrefs.GetString("territoriesLevel5");
-            System.Numerics.BigInteger CalculateTerTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit5"));
-            PlayerPrefs.SetString("territorytotal", CalculateTerTotal.ToString());
-            System.Numerics.BigInteger CalculateTerBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit5")) + System.Numerics.BigInteger.Parse("200");
-            PlayerPrefs.SetString("territoriesBenifit5", CalculateTerBenifit.ToString());
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit5"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit5")) + System.Numerics.BigInteger.Parse("200");
+            PlayerPrefs.SetString("territoriesBenifit5", newBenifit.ToString());
             territoriesBenifit[5].text = Calculations(PlayerPrefs.GetString("territoriesBenifit5"));
-            System.Numerics.BigInteger CalculateTerPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice5")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice5", CalculateTerPrice.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice5")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice5", newPrice.ToString());
             territoriesPrice[5].text = Calculations(PlayerPrefs.GetString("territoriesPrice5"));
 
             for (int i = 0; i < 29; i++) { territoriesTransperntBox[i].gameObject.SetActive(false); }
@@ -203,22 +203,22 @@ public partial class GameManager : MonoBehaviour
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice6")))
         {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice6"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice6"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6) { gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore"); }
             else { gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore")); }
 
-            System.Numerics.BigInteger CalculateTerLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel6")) + System.Numerics.BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel6", CalculateTerLevel.ToString());
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel6")) + System.Numerics.BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel6", newLevel.ToString());
             territoriesLevel[6].text = PlayerPrefs.GetString("territoriesLevel6");
-            System.Numerics.BigInteger CalculateTerTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit6"));
-            PlayerPrefs.SetString("territorytotal", CalculateTerTotal.ToString());
-            System.Numerics.BigInteger CalculateTerBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit6")) + System.Numerics.BigInteger.Parse("833");
-            PlayerPrefs.SetString("territoriesBenifit6", CalculateTerBenifit.ToString());
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit6"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit6")) + System.Numerics.BigInteger.Parse("833");
+            PlayerPrefs.SetString("territoriesBenifit6", newBenifit.ToString());
             territoriesBenifit[6].text = Calculations(PlayerPrefs.GetString("territoriesBenifit6"));
-            System.Numerics.BigInteger CalculateTerPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice6")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice6", CalculateTerPrice.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice6")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice6", newPrice.ToString());
             territoriesPrice[6].text = Calculations(PlayerPrefs.GetString("territoriesPrice6"));
 
             for (int i = 0; i < 29; i++) { territoriesTransperntBox[i].gameObject.SetActive(false); }
@@ -236,22 +236,22 @@ public partial class GameManager : MonoBehaviour
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice7")))
         {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice7"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice7"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6) { gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore"); }
             else { gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore")); }
 
-            System.Numerics.BigInteger CalculateTerLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel7")) + System.Numerics.BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel7", CalculateTerLevel.ToString());
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel7")) + System.Numerics.BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel7", newLevel.ToString());
             territoriesLevel[7].text = PlayerPrefs.GetString("territoriesLevel7");
-            System.Numerics.BigInteger CalculateTerTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit7"));
-            PlayerPrefs.SetString("territorytotal", CalculateTerTotal.ToString());
-            System.Numerics.BigInteger CalculateTerBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit7")) + System.Numerics.BigInteger.Parse("3050");
-            PlayerPrefs.SetString("territoriesBenifit7", CalculateTerBenifit.ToString());
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit7"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit7")) + System.Numerics.BigInteger.Parse("3050");
+            PlayerPrefs.SetString("territoriesBenifit7", newBenifit.ToString());
             territoriesBenifit[7].text = Calculations(PlayerPrefs.GetString("territoriesBenifit7"));
-            System.Numerics.BigInteger CalculateTerPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice7")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice7", CalculateTerPrice.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice7")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice7", newPrice.ToString());
             territoriesPrice[7].text = Calculations(PlayerPrefs.GetString("territoriesPrice7"));
 
             for (int i = 0; i < 29; i++) { territoriesTransperntBox[i].gameObject.SetActive(false); }
@@ -269,22 +269,22 @@ public partial class GameManager : MonoBehaviour
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice8")))
         {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice8"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice8"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6) { gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore"); }
             else { gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore")); }
 
-            System.Numerics.BigInteger CalculateTerLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel8")) + System.Numerics.BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel8", CalculateTerLevel.ToString());
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel8")) + System.Numerics.BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel8", newLevel.ToString());
             territoriesLevel[8].text = PlayerPrefs.GetString("territoriesLevel8");
-            System.Numerics.BigInteger CalculateTerTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit8"));
-            PlayerPrefs.SetString("territorytotal", CalculateTerTotal.ToString());
-            System.Numerics.BigInteger CalculateTerBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit8")) + System.Numerics.BigInteger.Parse("10550");
-            PlayerPrefs.SetString("territoriesBenifit8", CalculateTerBenifit.ToString());
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit8"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit8")) + System.Numerics.BigInteger.Parse("10550");
+            PlayerPrefs.SetString("territoriesBenifit8", newBenifit.ToString());
             territoriesBenifit[8].text = Calculations(PlayerPrefs.GetString("territoriesBenifit8"));
-            System.Numerics.BigInteger CalculateTerPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice8")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice8", CalculateTerPrice.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice8")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice8", newPrice.ToString());
             territoriesPrice[8].text = Calculations(PlayerPrefs.GetString("territoriesPrice8"));
 
             for (int i = 0; i < 29; i++) { territoriesTransperntBox[i].gameObject.SetActive(false); }
@@ -302,22 +302,22 @@ public partial class GameManager : MonoBehaviour
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice9")))
         {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice9"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice9"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6) { gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore"); }
             else { gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore")); }
 
-            System.Numerics.BigInteger CalculateTerLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel9")) + System.Numerics.BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel9", CalculateTerLevel.ToString());
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel9")) + System.Numerics.BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel9", newLevel.ToString());
             territoriesLevel[9].text = PlayerPrefs.GetString("territoriesLevel9");
-            System.Numerics.BigInteger CalculateTerTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit9"));
-            PlayerPrefs.SetString("territorytotal", CalculateTerTotal.ToString());
-            System.Numerics.BigInteger CalculateTerBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit9")) + System.Numerics.BigInteger.Parse("27770");
-            PlayerPrefs.SetString("territoriesBenifit9", CalculateTerBenifit.ToString());
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit9"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit9")) + System.Numerics.BigInteger.Parse("27770");
+            PlayerPrefs.SetString("territoriesBenifit9", newBenifit.ToString());
             territoriesBenifit[9].text = Calculations(PlayerPrefs.GetString("territoriesBenifit9"));
-            System.Numerics.BigInteger CalculateTerPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice9")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice9", CalculateTerPrice.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice9")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice9", newPrice.ToString());
             territoriesPrice[9].text = Calculations(PlayerPrefs.GetString("territoriesPrice9"));
 
             for (int i = 0; i < 29; i++) { territoriesTransperntBox[i].gameObject.SetActive(false); }
@@ -336,22 +336,22 @@ public partial class GameManager : MonoBehaviour
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice10")))
         {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice10"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice10"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6) { gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore"); }
             else { gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore")); }
 
-            System.Numerics.BigInteger CalculateTerLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel10")) + System.Numerics.BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel10", CalculateTerLevel.ToString());
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel10")) + System.Numerics.BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel10", newLevel.ToString());
             territoriesLevel[10].text = PlayerPrefs.GetString("territoriesLevel10");
-            System.Numerics.BigInteger CalculateTerTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit10"));
-            PlayerPrefs.SetString("territorytotal", CalculateTerTotal.ToString());
-            System.Numerics.BigInteger CalculateTerBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit10")) + System.Numerics.BigInteger.Parse("72220");
-            PlayerPrefs.SetString("territoriesBenifit10", CalculateTerBenifit.ToString());
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit10"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit10")) + System.Numerics.BigInteger.Parse("72220");
+            PlayerPrefs.SetString("territoriesBenifit10", newBenifit.ToString());
             territoriesBenifit[10].text = Calculations(PlayerPrefs.GetString("territoriesBenifit10"));
-            System.Numerics.BigInteger CalculateTerPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice10")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice10", CalculateTerPrice.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice10")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice10", newPrice.ToString());
             territoriesPrice[10].text = Calculations(PlayerPrefs.GetString("territoriesPrice10"));
 
             for (int i = 0; i < 29; i++) { territoriesTransperntBox[i].gameObject.SetActive(false); }
@@ -371,25 +371,25 @@ public partial class GameManager : MonoBehaviour
     {
         if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice11")))
         {
-            mynumber = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice11"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice11"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6) { gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore"); }
             else { gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore")); }
 
-            System.Numerics.BigInteger CalculateTerLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel11")) + System.Numerics.BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel11", CalculateTerLevel.ToString());
+            System.Numerics.BigInteger newLevel = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel11")) + System.Numerics.BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel11", newLevel.ToString());
             territoriesLevel[11].text = PlayerPrefs.GetString("territoriesLevel11");
-            System.Numerics.BigInteger CalculateTerTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit11"));
-            PlayerPrefs.SetString("territorytotal", CalculateTerTotal.ToString());
+            System.Numerics.BigInteger newTotal = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territorytotal")) + System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit11"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
             // This is the largest step of the eleven handlers. After four purchases from a benefit
             // of b, the benefit is b + 9000000, and each purchase adds the pre-purchase value to
             // territorytotal.
-            System.Numerics.BigInteger CalculateTerBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit11")) + System.Numerics.BigInteger.Parse("2250000");
-            PlayerPrefs.SetString("territoriesBenifit11", CalculateTerBenifit.ToString());
+            System.Numerics.BigInteger newBenifit = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit11")) + System.Numerics.BigInteger.Parse("2250000");
+            PlayerPrefs.SetString("territoriesBenifit11", newBenifit.ToString());
             territoriesBenifit[11].text = Calculations(PlayerPrefs.GetString("territoriesBenifit11"));
-            System.Numerics.BigInteger CalculateTerPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice11")) * System.Numerics.BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice11", CalculateTerPrice.ToString());
+            System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice11")) * System.Numerics.BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice11", newPrice.ToString());
             territoriesPrice[11].text = Calculations(PlayerPrefs.GetString("territoriesPrice11"));
 
             for (int i = 0; i < 29; i++) { territoriesTransperntBox[i].gameObject.SetActive(false); }

@@ -20,9 +20,9 @@ public partial class GameManager : MonoBehaviour
         if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice23")))
         {
            
-            // mynumber is a member of the class, not a local, so every handler overwrites it.
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice23"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            // newScore is a member of the class, not a local, so every handler overwrites it.
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice23"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             // Cash of up to six digits (at most 999999) is shown as stored; from seven digits on
             // it goes through Calculations. The check above keeps cash at zero or more, so no
             // minus sign is counted in the length.
@@ -37,36 +37,36 @@ public partial class GameManager : MonoBehaviour
 
             // The level is shown as raw digits, unlike the yield and price labels, which go
             // through Calculations.
-            BigInteger priceIncrement1 = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel23"));
-            priceIncrement1 = priceIncrement1 + BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel23", priceIncrement1.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel23"));
+            newLevel = newLevel + BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel23", newLevel.ToString());
             territoriesLevel[23].text = PlayerPrefs.GetString("territoriesLevel23");
 
             // The total gains the yield stored before this purchase, and the yield is raised only
             // afterwards. Moving this block below the yield update would credit the new yield
             // instead. For example, with yield 5 and step 3 the total gains 5, the yield becomes
             // 8, and the next purchase adds 8.
-            BigInteger totline = BigInteger.Parse(PlayerPrefs.GetString("territorytotal"));
-            totline = totline + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit23"));
-            PlayerPrefs.SetString("territorytotal", totline.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("territorytotal"));
+            newTotal = newTotal + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit23"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
 
 
 
             // The yield grows linearly: after n purchases it is the starting yield plus n times
             // this row's step.
-            BigInteger priceIncrement5 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit23"));
-            priceIncrement5 = priceIncrement5 + BigInteger.Parse("70700000000000000");
-            PlayerPrefs.SetString("territoriesBenifit23", priceIncrement5.ToString());
+            BigInteger newBenifit = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit23"));
+            newBenifit = newBenifit + BigInteger.Parse("70700000000000000");
+            PlayerPrefs.SetString("territoriesBenifit23", newBenifit.ToString());
             territoriesBenifit[23].text = Calculations(PlayerPrefs.GetString("territoriesBenifit23"));
 
 
 
             // The price doubles with each purchase, so after n purchases it is the starting price
             // times 2^n. For example, 1000 becomes 2000, then 4000, then 8000.
-            BigInteger priceIncrement4 = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice23"));
-            priceIncrement4 = priceIncrement4 * BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice23", priceIncrement4.ToString());
+            BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice23"));
+            newPrice = newPrice * BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice23", newPrice.ToString());
             territoriesPrice[23].text = Calculations(PlayerPrefs.GetString("territoriesPrice23"));
 
 
@@ -104,8 +104,8 @@ public partial class GameManager : MonoBehaviour
         if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice24")))
         {
            
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice24"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice24"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -115,30 +115,30 @@ public partial class GameManager : MonoBehaviour
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
 
-            BigInteger priceIncrement1 = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel24"));
-            priceIncrement1 = priceIncrement1 + BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel24", priceIncrement1.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel24"));
+            newLevel = newLevel + BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel24", newLevel.ToString());
             territoriesLevel[24].text = PlayerPrefs.GetString("territoriesLevel24");
 
-            BigInteger totline = BigInteger.Parse(PlayerPrefs.GetString("territorytotal"));
-            totline = totline + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit24"));
-            PlayerPrefs.SetString("territorytotal", totline.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("territorytotal"));
+            newTotal = newTotal + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit24"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
 
 
 
-            BigInteger priceIncrement5 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit24"));
+            BigInteger newBenifit = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit24"));
             // Every row's step here has more than six digits, so the yield label is always built
             // by Calculations.
-            priceIncrement5 = priceIncrement5 + BigInteger.Parse("184000000000000000");
-            PlayerPrefs.SetString("territoriesBenifit24", priceIncrement5.ToString());
+            newBenifit = newBenifit + BigInteger.Parse("184000000000000000");
+            PlayerPrefs.SetString("territoriesBenifit24", newBenifit.ToString());
             territoriesBenifit[24].text = Calculations(PlayerPrefs.GetString("territoriesBenifit24"));
 
 
 
-            BigInteger priceIncrement4 = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice24"));
-            priceIncrement4 = priceIncrement4 * BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice24", priceIncrement4.ToString());
+            BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice24"));
+            newPrice = newPrice * BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice24", newPrice.ToString());
             territoriesPrice[24].text = Calculations(PlayerPrefs.GetString("territoriesPrice24"));
 
 
@@ -169,8 +169,8 @@ public partial class GameManager : MonoBehaviour
         if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice25")))
         {
            
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice25"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice25"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -180,28 +180,28 @@ public partial class GameManager : MonoBehaviour
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
 
-            BigInteger priceIncrement1 = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel25"));
-            priceIncrement1 = priceIncrement1 + BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel25", priceIncrement1.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel25"));
+            newLevel = newLevel + BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel25", newLevel.ToString());
             territoriesLevel[25].text = PlayerPrefs.GetString("territoriesLevel25");
 
-            BigInteger totline = BigInteger.Parse(PlayerPrefs.GetString("territorytotal"));
-            totline = totline + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit25"));
-            PlayerPrefs.SetString("territorytotal", totline.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("territorytotal"));
+            newTotal = newTotal + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit25"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
 
 
 
-            BigInteger priceIncrement5 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit25"));
-            priceIncrement5 = priceIncrement5 + BigInteger.Parse("861000000000000000");
-            PlayerPrefs.SetString("territoriesBenifit25", priceIncrement5.ToString());
+            BigInteger newBenifit = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit25"));
+            newBenifit = newBenifit + BigInteger.Parse("861000000000000000");
+            PlayerPrefs.SetString("territoriesBenifit25", newBenifit.ToString());
             territoriesBenifit[25].text = Calculations(PlayerPrefs.GetString("territoriesBenifit25"));
 
 
 
-            BigInteger priceIncrement4 = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice25"));
-            priceIncrement4 = priceIncrement4 * BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice25", priceIncrement4.ToString());
+            BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice25"));
+            newPrice = newPrice * BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice25", newPrice.ToString());
             territoriesPrice[25].text = Calculations(PlayerPrefs.GetString("territoriesPrice25"));
 
 
@@ -230,8 +230,8 @@ public partial class GameManager : MonoBehaviour
         if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice26")))
         {
            
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice26"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice26"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -241,28 +241,28 @@ public partial class GameManager : MonoBehaviour
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
 
-            BigInteger priceIncrement1 = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel26"));
-            priceIncrement1 = priceIncrement1 + BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel26", priceIncrement1.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel26"));
+            newLevel = newLevel + BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel26", newLevel.ToString());
             territoriesLevel[26].text = PlayerPrefs.GetString("territoriesLevel26");
 
-            BigInteger totline = BigInteger.Parse(PlayerPrefs.GetString("territorytotal"));
-            totline = totline + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit26"));
-            PlayerPrefs.SetString("territorytotal", totline.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("territorytotal"));
+            newTotal = newTotal + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit26"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
 
 
 
-            BigInteger priceIncrement5 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit26"));
-            priceIncrement5 = priceIncrement5 + BigInteger.Parse("1100000000000000000");
-            PlayerPrefs.SetString("territoriesBenifit26", priceIncrement5.ToString());
+            BigInteger newBenifit = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit26"));
+            newBenifit = newBenifit + BigInteger.Parse("1100000000000000000");
+            PlayerPrefs.SetString("territoriesBenifit26", newBenifit.ToString());
             territoriesBenifit[26].text = Calculations(PlayerPrefs.GetString("territoriesBenifit26"));
 
 
 
-            BigInteger priceIncrement4 = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice26"));
-            priceIncrement4 = priceIncrement4 * BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice26", priceIncrement4.ToString());
+            BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice26"));
+            newPrice = newPrice * BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice26", newPrice.ToString());
             territoriesPrice[26].text = Calculations(PlayerPrefs.GetString("territoriesPrice26"));
 
 
@@ -291,8 +291,8 @@ public partial class GameManager : MonoBehaviour
         if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice27")))
         {
            
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice27"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice27"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -302,28 +302,28 @@ public partial class GameManager : MonoBehaviour
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
 
-            BigInteger priceIncrement1 = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel27"));
-            priceIncrement1 = priceIncrement1 + BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel27", priceIncrement1.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel27"));
+            newLevel = newLevel + BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel27", newLevel.ToString());
             territoriesLevel[27].text = PlayerPrefs.GetString("territoriesLevel27");
 
-            BigInteger totline = BigInteger.Parse(PlayerPrefs.GetString("territorytotal"));
-            totline = totline + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit27"));
-            PlayerPrefs.SetString("territorytotal", totline.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("territorytotal"));
+            newTotal = newTotal + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit27"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
 
 
 
-            BigInteger priceIncrement5 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit27"));
-            priceIncrement5 = priceIncrement5 + BigInteger.Parse("3100000000000000000");
-            PlayerPrefs.SetString("territoriesBenifit27", priceIncrement5.ToString());
+            BigInteger newBenifit = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit27"));
+            newBenifit = newBenifit + BigInteger.Parse("3100000000000000000");
+            PlayerPrefs.SetString("territoriesBenifit27", newBenifit.ToString());
             territoriesBenifit[27].text = Calculations(PlayerPrefs.GetString("territoriesBenifit27"));
 
 
 
-            BigInteger priceIncrement4 = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice27"));
-            priceIncrement4 = priceIncrement4 * BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice27", priceIncrement4.ToString());
+            BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice27"));
+            newPrice = newPrice * BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice27", newPrice.ToString());
             territoriesPrice[27].text = Calculations(PlayerPrefs.GetString("territoriesPrice27"));
 
 
@@ -353,8 +353,8 @@ public partial class GameManager : MonoBehaviour
         if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice28")))
         {
            
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice28"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice28"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -364,28 +364,28 @@ public partial class GameManager : MonoBehaviour
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
 
-            BigInteger priceIncrement1 = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel28"));
-            priceIncrement1 = priceIncrement1 + BigInteger.Parse("1");
-            PlayerPrefs.SetString("territoriesLevel28", priceIncrement1.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("territoriesLevel28"));
+            newLevel = newLevel + BigInteger.Parse("1");
+            PlayerPrefs.SetString("territoriesLevel28", newLevel.ToString());
             territoriesLevel[28].text = PlayerPrefs.GetString("territoriesLevel28");
 
-            BigInteger totline = BigInteger.Parse(PlayerPrefs.GetString("territorytotal"));
-            totline = totline + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit28"));
-            PlayerPrefs.SetString("territorytotal", totline.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("territorytotal"));
+            newTotal = newTotal + BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit28"));
+            PlayerPrefs.SetString("territorytotal", newTotal.ToString());
 
 
 
 
-            BigInteger priceIncrement5 = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit28"));
-            priceIncrement5 = priceIncrement5 + BigInteger.Parse("9160000000000000000");
-            PlayerPrefs.SetString("territoriesBenifit28", priceIncrement5.ToString());
+            BigInteger newBenifit = BigInteger.Parse(PlayerPrefs.GetString("territoriesBenifit28"));
+            newBenifit = newBenifit + BigInteger.Parse("9160000000000000000");
+            PlayerPrefs.SetString("territoriesBenifit28", newBenifit.ToString());
             territoriesBenifit[28].text = Calculations(PlayerPrefs.GetString("territoriesBenifit28"));
 
 
 
-            BigInteger priceIncrement4 = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice28"));
-            priceIncrement4 = priceIncrement4 * BigInteger.Parse("2");
-            PlayerPrefs.SetString("territoriesPrice28", priceIncrement4.ToString());
+            BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("territoriesPrice28"));
+            newPrice = newPrice * BigInteger.Parse("2");
+            PlayerPrefs.SetString("territoriesPrice28", newPrice.ToString());
             territoriesPrice[28].text = Calculations(PlayerPrefs.GetString("territoriesPrice28"));
 
 
@@ -419,8 +419,8 @@ public partial class GameManager : MonoBehaviour
         if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice0")))
         {
            
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice0"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice0"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -430,28 +430,28 @@ public partial class GameManager : MonoBehaviour
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
 
-            BigInteger priceIncrement1 = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel0"));
-            priceIncrement1 = priceIncrement1 + BigInteger.Parse("1");
-            PlayerPrefs.SetString("operationsLevel0", priceIncrement1.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel0"));
+            newLevel = newLevel + BigInteger.Parse("1");
+            PlayerPrefs.SetString("operationsLevel0", newLevel.ToString());
             OperationsLevel[0].text = PlayerPrefs.GetString("operationsLevel0");
 
             // This row adds its current yield to "totalhrs" before the yield is raised by 200.
-            BigInteger totline = BigInteger.Parse(PlayerPrefs.GetString("totalhrs"));
-            totline = totline + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit0"));
-            PlayerPrefs.SetString("totalhrs", totline.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("totalhrs"));
+            newTotal = newTotal + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit0"));
+            PlayerPrefs.SetString("totalhrs", newTotal.ToString());
 
 
 
 
-            BigInteger priceIncrement5 = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit0"));
-            priceIncrement5 = priceIncrement5 + BigInteger.Parse("200");
-            PlayerPrefs.SetString("operationsBenifit0", priceIncrement5.ToString());
+            BigInteger newBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit0"));
+            newBenifit = newBenifit + BigInteger.Parse("200");
+            PlayerPrefs.SetString("operationsBenifit0", newBenifit.ToString());
             OperationsBenifit[0].text = Calculations(PlayerPrefs.GetString("operationsBenifit0"));
 
 
-            BigInteger priceIncrement4 = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice0"));
-            priceIncrement4 = priceIncrement4 * BigInteger.Parse("2");
-            PlayerPrefs.SetString("operationsPrice0", priceIncrement4.ToString());
+            BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice0"));
+            newPrice = newPrice * BigInteger.Parse("2");
+            PlayerPrefs.SetString("operationsPrice0", newPrice.ToString());
             OperationsPrice[0].text = Calculations(PlayerPrefs.GetString("operationsPrice0"));
 
 
@@ -489,8 +489,8 @@ public partial class GameManager : MonoBehaviour
          if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice1")))
         {
            
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice1"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice1"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -500,28 +500,28 @@ public partial class GameManager : MonoBehaviour
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
 
-            BigInteger priceIncrement1 = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel1"));
-            priceIncrement1 = priceIncrement1 + BigInteger.Parse("1");
-            PlayerPrefs.SetString("operationsLevel1", priceIncrement1.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel1"));
+            newLevel = newLevel + BigInteger.Parse("1");
+            PlayerPrefs.SetString("operationsLevel1", newLevel.ToString());
             OperationsLevel[1].text = PlayerPrefs.GetString("operationsLevel1");
 
             // "totalcapacity" is shared with row 3, so purchases on either row add to the same
             // total.
-            BigInteger totline = BigInteger.Parse(PlayerPrefs.GetString("totalcapacity"));
-            totline = totline + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit1"));
-            PlayerPrefs.SetString("totalcapacity", totline.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("totalcapacity"));
+            newTotal = newTotal + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit1"));
+            PlayerPrefs.SetString("totalcapacity", newTotal.ToString());
 
 
-            BigInteger priceIncrement5 = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit1"));
+            BigInteger newBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit1"));
             // With a step of 1500, the yield after n purchases is the starting yield plus 1500n.
-            priceIncrement5 = priceIncrement5 + BigInteger.Parse("1500");
-            PlayerPrefs.SetString("operationsBenifit1", priceIncrement5.ToString());
+            newBenifit = newBenifit + BigInteger.Parse("1500");
+            PlayerPrefs.SetString("operationsBenifit1", newBenifit.ToString());
             OperationsBenifit[1].text = Calculations(PlayerPrefs.GetString("operationsBenifit1"));
 
 
-            BigInteger priceIncrement4 = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice1"));
-            priceIncrement4 = priceIncrement4 * BigInteger.Parse("2");
-            PlayerPrefs.SetString("operationsPrice1", priceIncrement4.ToString());
+            BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice1"));
+            newPrice = newPrice * BigInteger.Parse("2");
+            PlayerPrefs.SetString("operationsPrice1", newPrice.ToString());
             OperationsPrice[1].text = Calculations(PlayerPrefs.GetString("operationsPrice1"));
 
 
@@ -556,8 +556,8 @@ public partial class GameManager : MonoBehaviour
         if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice2")))
         {
            
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice2"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice2"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -567,28 +567,28 @@ public partial class GameManager : MonoBehaviour
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
 
-            BigInteger priceIncrement1 = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel2"));
-            priceIncrement1 = priceIncrement1 + BigInteger.Parse("1");
-            PlayerPrefs.SetString("operationsLevel2", priceIncrement1.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel2"));
+            newLevel = newLevel + BigInteger.Parse("1");
+            PlayerPrefs.SetString("operationsLevel2", newLevel.ToString());
             OperationsLevel[2].text = PlayerPrefs.GetString("operationsLevel2");
 
             // "totalhrs" is shared with rows 0 and 4, so all three add to one total.
-            BigInteger totline = BigInteger.Parse(PlayerPrefs.GetString("totalhrs"));
-            totline = totline + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit2"));
-            PlayerPrefs.SetString("totalhrs", totline.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("totalhrs"));
+            newTotal = newTotal + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit2"));
+            PlayerPrefs.SetString("totalhrs", newTotal.ToString());
 
 
 
 
-            BigInteger priceIncrement5 = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit2"));
-            priceIncrement5 = priceIncrement5 + BigInteger.Parse("7000");
-            PlayerPrefs.SetString("operationsBenifit2", priceIncrement5.ToString());
+            BigInteger newBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit2"));
+            newBenifit = newBenifit + BigInteger.Parse("7000");
+            PlayerPrefs.SetString("operationsBenifit2", newBenifit.ToString());
             OperationsBenifit[2].text = Calculations(PlayerPrefs.GetString("operationsBenifit2"));
 
 
-            BigInteger priceIncrement4 = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice2"));
-            priceIncrement4 = priceIncrement4 * BigInteger.Parse("2");
-            PlayerPrefs.SetString("operationsPrice2", priceIncrement4.ToString());
+            BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice2"));
+            newPrice = newPrice * BigInteger.Parse("2");
+            PlayerPrefs.SetString("operationsPrice2", newPrice.ToString());
             OperationsPrice[2].text = Calculations(PlayerPrefs.GetString("operationsPrice2"));
 
 
@@ -624,8 +624,8 @@ public partial class GameManager : MonoBehaviour
         if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice3")))
         {
            
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice3"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice3"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -635,30 +635,30 @@ public partial class GameManager : MonoBehaviour
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
 
-            BigInteger priceIncrement1 = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel3"));
-            priceIncrement1 = priceIncrement1 + BigInteger.Parse("1");
-            PlayerPrefs.SetString("operationsLevel3", priceIncrement1.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel3"));
+            newLevel = newLevel + BigInteger.Parse("1");
+            PlayerPrefs.SetString("operationsLevel3", newLevel.ToString());
             OperationsLevel[3].text = PlayerPrefs.GetString("operationsLevel3");
 
-            BigInteger totline = BigInteger.Parse(PlayerPrefs.GetString("totalcapacity"));
-            totline = totline + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit3"));
-            PlayerPrefs.SetString("totalcapacity", totline.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("totalcapacity"));
+            newTotal = newTotal + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit3"));
+            PlayerPrefs.SetString("totalcapacity", newTotal.ToString());
 
 
 
 
-            BigInteger priceIncrement5 = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit3"));
+            BigInteger newBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit3"));
             // This row's step (6000) is smaller than row 2's (7000), so yields here do not rise in
             // row order.
-            priceIncrement5 = priceIncrement5 + BigInteger.Parse("6000");
-            PlayerPrefs.SetString("operationsBenifit3", priceIncrement5.ToString());
+            newBenifit = newBenifit + BigInteger.Parse("6000");
+            PlayerPrefs.SetString("operationsBenifit3", newBenifit.ToString());
             OperationsBenifit[3].text = Calculations(PlayerPrefs.GetString("operationsBenifit3"));
 
 
 
-            BigInteger priceIncrement4 = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice3"));
-            priceIncrement4 = priceIncrement4 * BigInteger.Parse("2");
-            PlayerPrefs.SetString("operationsPrice3", priceIncrement4.ToString());
+            BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice3"));
+            newPrice = newPrice * BigInteger.Parse("2");
+            PlayerPrefs.SetString("operationsPrice3", newPrice.ToString());
             OperationsPrice[3].text = Calculations(PlayerPrefs.GetString("operationsPrice3"));
 
 
@@ -694,8 +694,8 @@ public partial class GameManager : MonoBehaviour
         if(BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("operationsPrice4")))
         {
            
-            mynumber = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice4"));
-            PlayerPrefs.SetString("gamescore", mynumber.ToString());
+            newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("operationsPrice4"));
+            PlayerPrefs.SetString("gamescore", newScore.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -705,28 +705,28 @@ public partial class GameManager : MonoBehaviour
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
 
-            BigInteger priceIncrement1 = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel4"));
-            priceIncrement1 = priceIncrement1 + BigInteger.Parse("1");
-            PlayerPrefs.SetString("operationsLevel4", priceIncrement1.ToString());
+            BigInteger newLevel = BigInteger.Parse(PlayerPrefs.GetString("operationsLevel4"));
+            newLevel = newLevel + BigInteger.Parse("1");
+            PlayerPrefs.SetString("operationsLevel4", newLevel.ToString());
             OperationsLevel[4].text = PlayerPrefs.GetString("operationsLevel4");
 
-            BigInteger totline = BigInteger.Parse(PlayerPrefs.GetString("totalhrs"));
-            totline = totline + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit4"));
-            PlayerPrefs.SetString("totalhrs", totline.ToString());
+            BigInteger newTotal = BigInteger.Parse(PlayerPrefs.GetString("totalhrs"));
+            newTotal = newTotal + BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit4"));
+            PlayerPrefs.SetString("totalhrs", newTotal.ToString());
 
 
 
-            BigInteger priceIncrement5 = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit4"));
+            BigInteger newBenifit = BigInteger.Parse(PlayerPrefs.GetString("operationsBenifit4"));
             // With a step of 28000, the yield after n purchases is the starting yield plus 28000n,
             // while the price is the starting price times 2^n.
-            priceIncrement5 = priceIncrement5 + BigInteger.Parse("28000");
-            PlayerPrefs.SetString("operationsBenifit4", priceIncrement5.ToString());
+            newBenifit = newBenifit + BigInteger.Parse("28000");
+            PlayerPrefs.SetString("operationsBenifit4", newBenifit.ToString());
             OperationsBenifit[4].text = Calculations(PlayerPrefs.GetString("operationsBenifit4"));
 
 
-            BigInteger priceIncrement4 = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice4"));
-            priceIncrement4 = priceIncrement4 * BigInteger.Parse("2");
-            PlayerPrefs.SetString("operationsPrice4", priceIncrement4.ToString());
+            BigInteger newPrice = BigInteger.Parse(PlayerPrefs.GetString("operationsPrice4"));
+            newPrice = newPrice * BigInteger.Parse("2");
+            PlayerPrefs.SetString("operationsPrice4", newPrice.ToString());
             OperationsPrice[4].text = Calculations(PlayerPrefs.GetString("operationsPrice4"));
 
 

@@ -407,7 +407,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 
 	public UIPanel storeScrollViewSetValuesUP;
 
-	private BigInteger mynumber;
+	private BigInteger newScore;
 
 	private int tapCount;
 
