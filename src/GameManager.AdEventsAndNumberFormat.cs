@@ -85,7 +85,7 @@ public partial class GameManager : MonoBehaviour
 
     public string Calculations(string givenValue)
     {
-        var millions = (BigInteger)(givenValue.Length);
+        var millions = givenValue.Length;
         if (millions > 3 && millions < 7)
         {
             var moneyChart9 = new string[givenValue.Length];
@@ -875,17 +875,17 @@ public partial class GameManager : MonoBehaviour
     {
         if (tapCount == 1)
         {
-            var magicmoneyperclick2hourMoney1 = new BigInteger();
+            var magicmoney = new BigInteger();
             if (PlayerPrefs.GetInt("magicmoneyperclicktwohours") == 1)
             {
-                var dta232361431 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("tatalreput")), BigInteger.Parse("25"));
-                magicmoneyperclick2hourMoney1 = BigInteger.Divide(dta232361431, BigInteger.Parse("100"));
+                var magicpercentage = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("tatalreput")), BigInteger.Parse("25"));
+                magicmoney = BigInteger.Divide(magicpercentage, BigInteger.Parse("100"));
             }
             else {
-                magicmoneyperclick2hourMoney1 = 0;
+                magicmoney = 0;
             }
             BigInteger addMoney1 = BigInteger.Parse(PlayerPrefs.GetString("tatalreput")) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) 
-                + magicmoneyperclick2hourMoney1;
+                + magicmoney;
             PlayerPrefs.SetString("gamescore", addMoney1.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
@@ -896,7 +896,7 @@ public partial class GameManager : MonoBehaviour
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            GameObject myLabels2 = (GameObject)Instantiate(labels[0], transform.position, Quaternion.identity);
+            GameObject myLabels2 = Instantiate(labels[0], transform.position, Quaternion.identity);
             myLabels2.transform.parent = myobjectpos1.transform;
             myLabels2.transform.localScale = new Vector3(1f, 1f, 1f);
             myLabels2.transform.localPosition = new Vector3(Random.Range(-340, 125), 200f, 0f);
@@ -904,17 +904,17 @@ public partial class GameManager : MonoBehaviour
         }
         if (tapCount == 2)
         {
-            var magicmoneyperclick2hourMoney1 = new BigInteger();
+            var magicmoney = new BigInteger();
             if (PlayerPrefs.GetInt("magicmoneyperclicktwohours") == 1)
             {
-                var dta232361431 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("tatalreput")), BigInteger.Parse("25"));
-                magicmoneyperclick2hourMoney1 = BigInteger.Divide(dta232361431, BigInteger.Parse("100"));
+                var magicpercentage = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("tatalreput")), BigInteger.Parse("25"));
+                magicmoney = BigInteger.Divide(magicpercentage, BigInteger.Parse("100"));
             }
             else {
-                magicmoneyperclick2hourMoney1 = 0;
+                magicmoney = 0;
             }
             BigInteger addMoney1 = BigInteger.Parse(PlayerPrefs.GetString("tatalreput"))+ BigInteger.Parse(PlayerPrefs.GetString("tatalreput")) + BigInteger.Parse(PlayerPrefs.GetString("gamescore"))
-                + magicmoneyperclick2hourMoney1+ magicmoneyperclick2hourMoney1;
+                + magicmoney+ magicmoney;
             PlayerPrefs.SetString("gamescore", addMoney1.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
@@ -925,7 +925,7 @@ public partial class GameManager : MonoBehaviour
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            GameObject myLabels2 = (GameObject)Instantiate(labels[1], transform.position, Quaternion.identity);
+            GameObject myLabels2 = Instantiate(labels[1], transform.position, Quaternion.identity);
             myLabels2.transform.parent = myobjectpos1.transform;
             myLabels2.transform.localScale = new Vector3(1f, 1f, 1f);
             myLabels2.transform.localPosition = new Vector3(Random.Range(-340, 125), 200f, 0f);
@@ -933,17 +933,17 @@ public partial class GameManager : MonoBehaviour
         }
         if (tapCount >= 3)
         {
-            var magicmoneyperclick2hourMoney1 = new BigInteger();
+            var magicmoney = new BigInteger();
             if (PlayerPrefs.GetInt("magicmoneyperclicktwohours") == 1)
             {
-                var dta232361431 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("tatalreput")), BigInteger.Parse("25"));
-                magicmoneyperclick2hourMoney1 = BigInteger.Divide(dta232361431, BigInteger.Parse("100"));
+                var magicpercentage = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("tatalreput")), BigInteger.Parse("25"));
+                magicmoney = BigInteger.Divide(magicpercentage, BigInteger.Parse("100"));
             }
             else {
-                magicmoneyperclick2hourMoney1 = 0;
+                magicmoney = 0;
             }
             BigInteger addMoney1 = BigInteger.Parse(PlayerPrefs.GetString("tatalreput")) + BigInteger.Parse(PlayerPrefs.GetString("tatalreput")) + BigInteger.Parse(PlayerPrefs.GetString("tatalreput"))+ BigInteger.Parse(PlayerPrefs.GetString("gamescore"))
-                + magicmoneyperclick2hourMoney1+ magicmoneyperclick2hourMoney1+ magicmoneyperclick2hourMoney1;
+                + magicmoney+ magicmoney+ magicmoney;
             PlayerPrefs.SetString("gamescore", addMoney1.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -953,7 +953,7 @@ public partial class GameManager : MonoBehaviour
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            GameObject myLabels2 = (GameObject)Instantiate(labels[2], transform.position, Quaternion.identity);
+            GameObject myLabels2 = Instantiate(labels[2], transform.position, Quaternion.identity);
             myLabels2.transform.parent = myobjectpos1.transform;
             myLabels2.transform.localScale = new Vector3(1f, 1f, 1f);
             myLabels2.transform.localPosition = new Vector3(Random.Range(-340, 125), 200f, 0f);

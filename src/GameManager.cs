@@ -92,7 +92,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 			this.storeIcon.transform.localPosition = new Vector3(-195f, 172f, 0f);
 			this.settingsIcon.transform.localPosition = new Vector3(-70f, 170f, 0f);
 		}
-		else if ((double)this.mycamera.aspect > 0.4864 && (double)this.mycamera.aspect < 0.487)
+		else if (this.mycamera.aspect > 0.4864 && this.mycamera.aspect < 0.487)
 		{
 			this.mainPanel.transform.localScale = new Vector3(0.7f, 0.7f, 0.7f);
 			this.farmIconIcon.transform.localPosition = new Vector3(78f, 312f, 0f);
