@@ -16,8 +16,8 @@ public class CountDownTimer : MonoBehaviour
     System.DateTime oldDate;
     int totaltimeDivide;
     public bool activatetimer;
-    BigInteger tempcapacityperhrs;
-    BigInteger tempcapacityperhrs1;
+    BigInteger earnedPerMinute;
+    BigInteger newEarnedValue;
 
     GameManager gm;
 
@@ -47,18 +47,18 @@ public class CountDownTimer : MonoBehaviour
             // seconds. For example, a totalhrs of 600 adds 10 each minute.
             if (counterValue >= 60)
             {
-                tempcapacityperhrs = BigInteger.Divide(BigInteger.Parse(PlayerPrefs.GetString("totalhrs")), BigInteger.Parse("60"));
-                tempcapacityperhrs1 = BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + tempcapacityperhrs;
-                PlayerPrefs.SetString("earnedvalue", tempcapacityperhrs1.ToString());
+                earnedPerMinute = BigInteger.Divide(BigInteger.Parse(PlayerPrefs.GetString("totalhrs")), BigInteger.Parse("60"));
+                newEarnedValue = BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + earnedPerMinute;
+                PlayerPrefs.SetString("earnedvalue", newEarnedValue.ToString());
                 counterValue = 0;
             }
             // The bar width ranges from 0 to 125 in proportion to the fill. For example, an earned
             // value of 50 against a capacity of 200 gives 6250 / 200 = 31.
-            BigInteger temp1 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), BigInteger.Parse("125"));
-            BigInteger temp2 = BigInteger.Divide(temp1, BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")));
+            BigInteger scaledEarned = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), BigInteger.Parse("125"));
+            BigInteger barWidth = BigInteger.Divide(scaledEarned, BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")));
             // The ratio is capped at 125 before int.Parse, since earnedvalue can be far above
             // capacity after a long time away, before the clamp below runs.
-            gm.farmindicator.transform.localScale = new Vector3(int.Parse(BigInteger.Min(temp2, 125).ToString()), 1, 1);
+            gm.farmindicator.transform.localScale = new Vector3(int.Parse(BigInteger.Min(barWidth, 125).ToString()), 1, 1);
             if (BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) >= BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")))
             {
 
@@ -140,20 +140,20 @@ public class CountDownTimer : MonoBehaviour
         {
 
             currentDate = System.DateTime.Now;
-            long temp = Convert.ToInt64(PlayerPrefs.GetString("sysString"));
-            System.DateTime oldDate = System.DateTime.FromBinary(temp);
+            long pauseTime = Convert.ToInt64(PlayerPrefs.GetString("sysString"));
+            System.DateTime oldDate = System.DateTime.FromBinary(pauseTime);
             System.TimeSpan difference = currentDate.Subtract(oldDate);
             totaltimeDivide = (int)difference.TotalSeconds;
             if (BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")) > BigInteger.Parse("0") && BigInteger.Parse(PlayerPrefs.GetString("totalhrs")) > BigInteger.Parse("0"))
             {
-                tempcapacityperhrs = BigInteger.Divide(BigInteger.Parse(PlayerPrefs.GetString("totalhrs")), BigInteger.Parse("60"));
+                earnedPerMinute = BigInteger.Divide(BigInteger.Parse(PlayerPrefs.GetString("totalhrs")), BigInteger.Parse("60"));
                 // Only whole minutes are credited, each worth totalhrs / 60. For example, 150
                 // seconds away credits 2 times that amount, and anything of 60 seconds or less
                 // credits nothing.
                 if (totaltimeDivide > 60)
                 {
-                    tempcapacityperhrs1 = BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + tempcapacityperhrs * (totaltimeDivide / 60);
-                    PlayerPrefs.SetString("earnedvalue", tempcapacityperhrs1.ToString());
+                    newEarnedValue = BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) + earnedPerMinute * (totaltimeDivide / 60);
+                    PlayerPrefs.SetString("earnedvalue", newEarnedValue.ToString());
                 }
                 totaltimeDivide = 0;
             }

@@ -98,8 +98,8 @@ public class CountDownTimer10 : MonoBehaviour
     {
 
         currentDate = System.DateTime.Now;
-        long temp = Convert.ToInt64(PlayerPrefs.GetString("sysStringmagicmoneyperclicktwohours"));
-        System.DateTime oldDate = System.DateTime.FromBinary(temp);
+        long pauseTime = Convert.ToInt64(PlayerPrefs.GetString("sysStringmagicmoneyperclicktwohours"));
+        System.DateTime oldDate = System.DateTime.FromBinary(pauseTime);
         System.TimeSpan difference = currentDate.Subtract(oldDate);
         // The remaining time becomes the saved seconds minus the seconds away. If that result is
         // negative, Update ends the boost on its next frame.

@@ -104,8 +104,8 @@ public class CountDownTimer3 : MonoBehaviour
     {
 
         currentDate = System.DateTime.Now;
-        long temp = Convert.ToInt64(PlayerPrefs.GetString("sysStringwatchad"));
-        System.DateTime oldDate = System.DateTime.FromBinary(temp);
+        long pauseTime = Convert.ToInt64(PlayerPrefs.GetString("sysStringwatchad"));
+        System.DateTime oldDate = System.DateTime.FromBinary(pauseTime);
         System.TimeSpan difference = currentDate.Subtract(oldDate);
         // The wait still left becomes the saved wait minus the time away. If that result is
         // negative, the wait ends on the next frame.

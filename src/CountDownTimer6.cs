@@ -91,8 +91,8 @@ public class CountDownTimer6 : MonoBehaviour
     {
 
         currentDate = System.DateTime.Now;
-        long temp = Convert.ToInt64(PlayerPrefs.GetString("sysStringautoclickeractivate"));
-        System.DateTime oldDate = System.DateTime.FromBinary(temp);
+        long pauseTime = Convert.ToInt64(PlayerPrefs.GetString("sysStringautoclickeractivate"));
+        System.DateTime oldDate = System.DateTime.FromBinary(pauseTime);
         System.TimeSpan difference = currentDate.Subtract(oldDate);
         // The paused time is deducted from the saved remainder, so a boost that expired while the
         // game was away ends on the next frame.

@@ -92,8 +92,8 @@ public class CountDownTimer8 : MonoBehaviour
     {
 
         currentDate = System.DateTime.Now;
-        long temp = Convert.ToInt64(PlayerPrefs.GetString("sysStringmagicmoneyperclick"));
-        System.DateTime oldDate = System.DateTime.FromBinary(temp);
+        long pauseTime = Convert.ToInt64(PlayerPrefs.GetString("sysStringmagicmoneyperclick"));
+        System.DateTime oldDate = System.DateTime.FromBinary(pauseTime);
         System.TimeSpan difference = currentDate.Subtract(oldDate);
         // The paused time is deducted from the saved remainder, so a boost that expired while the
         // game was away ends on the next frame.

@@ -6,10 +6,10 @@ public class WeedMoneyRotateAnimation : MonoBehaviour {
         InvokeRepeating("myobject", 1, 1);
     }
 
-    int some = 0;
+    int seconds = 0;
     void myobject()
     {
-        some++;
+        seconds++;
 
     }
 
