@@ -289,9 +289,9 @@ public partial class GameManager : MonoBehaviour
                 else
                 {
                     // The offer is 10% of the current score, rounded down. A score of 99 gives 9.
-                    tempmynumber = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
-                    tempmynumber2 = BigInteger.Divide(tempmynumber, BigInteger.Parse("100"));
-                    magicballLabel.text = "Earn $ " + Calculations(tempmynumber2.ToString()) + " for Watching!";
+                    scaledScore = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
+                    offer = BigInteger.Divide(scaledScore, BigInteger.Parse("100"));
+                    magicballLabel.text = "Earn $ " + Calculations(offer.ToString()) + " for Watching!";
                 }
 
             }
@@ -303,9 +303,9 @@ public partial class GameManager : MonoBehaviour
                 }
                 else
                 {
-                    tempmynumber = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
-                    tempmynumber2 = BigInteger.Divide(tempmynumber, BigInteger.Parse("100"));
-                    magicballLabel.text = "Earn $ " + Calculations(tempmynumber2.ToString()) + " for Watching!";
+                    scaledScore = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
+                    offer = BigInteger.Divide(scaledScore, BigInteger.Parse("100"));
+                    magicballLabel.text = "Earn $ " + Calculations(offer.ToString()) + " for Watching!";
                 }
 
             }
@@ -313,27 +313,27 @@ public partial class GameManager : MonoBehaviour
             {
                 // Tier 2 offers 30%, tier 3 10%, tier 4 20% and tier 5 40%. For example a score of
                 // 1000 at tier 5 shows 400.
-                tempmynumber = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("30"));
-                tempmynumber2 = BigInteger.Divide(tempmynumber, BigInteger.Parse("100"));
-                magicballLabel.text = "Earn $ " + Calculations(tempmynumber2.ToString()) + " for Watching!";
+                scaledScore = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("30"));
+                offer = BigInteger.Divide(scaledScore, BigInteger.Parse("100"));
+                magicballLabel.text = "Earn $ " + Calculations(offer.ToString()) + " for Watching!";
             }
             else if (PlayerPrefs.GetInt("magicautoclickonce") == 3)
             {
-                tempmynumber = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
-                tempmynumber2 = BigInteger.Divide(tempmynumber, BigInteger.Parse("100"));
-                magicballLabel.text = "Earn $ " + Calculations(tempmynumber2.ToString()) + " for Watching!";
+                scaledScore = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("10"));
+                offer = BigInteger.Divide(scaledScore, BigInteger.Parse("100"));
+                magicballLabel.text = "Earn $ " + Calculations(offer.ToString()) + " for Watching!";
             }
             else if (PlayerPrefs.GetInt("magicautoclickonce") == 4)
             {
-                tempmynumber = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("20"));
-                tempmynumber2 = BigInteger.Divide(tempmynumber, BigInteger.Parse("100"));
-                magicballLabel.text = "Earn $ " + Calculations(tempmynumber2.ToString()) + " for Watching!";
+                scaledScore = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("20"));
+                offer = BigInteger.Divide(scaledScore, BigInteger.Parse("100"));
+                magicballLabel.text = "Earn $ " + Calculations(offer.ToString()) + " for Watching!";
             }
             else if (PlayerPrefs.GetInt("magicautoclickonce") == 5)
             {
-                tempmynumber = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("40"));
-                tempmynumber2 = BigInteger.Divide(tempmynumber, BigInteger.Parse("100"));
-                magicballLabel.text = "Earn $ " + Calculations(tempmynumber2.ToString()) + " for Watching!";
+                scaledScore = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("40"));
+                offer = BigInteger.Divide(scaledScore, BigInteger.Parse("100"));
+                magicballLabel.text = "Earn $ " + Calculations(offer.ToString()) + " for Watching!";
             }
             magicballSprite.GetComponent<UI2DSpriteAnimation>().Play();
         }

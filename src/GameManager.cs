@@ -6,10 +6,6 @@ using Vector3 = UnityEngine.Vector3;
 
 public partial class GameManager : UnityEngine.MonoBehaviour
 {
-	public GameManager()
-	{
-	}
-
 	/// <summary>
 	/// Runs before any Start, so the menu is scaled and the saved mini-game, tutorial and timer
 	/// state are in place before other scripts read them.
@@ -547,9 +543,9 @@ public partial class GameManager : UnityEngine.MonoBehaviour
 
 	private InterstitialAd interstitialAd;
 
-	private BigInteger tempmynumber;
+	private BigInteger scaledScore;
 
-	private BigInteger tempmynumber2;
+	private BigInteger offer;
 
 	private string zoneId;
 
