@@ -649,11 +649,11 @@ public partial class GameManager : MonoBehaviour
             {
                 // The bar width is earned * 125 / capacity, where 125 means full. For example 40
                 // earned of 100 capacity gives a width of 50.
-                BigInteger temp = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), BigInteger.Parse("125"));
-                BigInteger tempresult = BigInteger.Divide(temp, BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")));
+                BigInteger scaledEarned = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), BigInteger.Parse("125"));
+                BigInteger barWidth = BigInteger.Divide(scaledEarned, BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")));
                 // The ratio is capped at 125 before int.Parse, so an earned value far above
                 // capacity still fits in an int; the next block then clamps the earnings.
-                farmindicator.transform.localScale = new Vector3(int.Parse(BigInteger.Min(tempresult, 125).ToString()), 1, 1);
+                farmindicator.transform.localScale = new Vector3(int.Parse(BigInteger.Min(barWidth, 125).ToString()), 1, 1);
                 if (BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")) >= BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")))
                 {
                     farmindicator.transform.localScale = new Vector3(125, 1, 1);

@@ -27,13 +27,13 @@ public partial class GameManager : MonoBehaviour {
             }
             else
             {
-                System.Numerics.BigInteger gamescore1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
+                System.Numerics.BigInteger score = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
                 // 10% bonus in integer maths, truncated: 1234 * 10 / 100 = 123, giving 1357.
                 // Scores below 10 get no bonus.
-                System.Numerics.BigInteger temp1 = System.Numerics.BigInteger.Multiply(gamescore1, System.Numerics.BigInteger.Parse("10"));
-                System.Numerics.BigInteger gamescore2 = System.Numerics.BigInteger.Divide(temp1, System.Numerics.BigInteger.Parse("100"));
-                System.Numerics.BigInteger gamescore3 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + gamescore2;
-                PlayerPrefs.SetString("gamescore", gamescore3.ToString());
+                System.Numerics.BigInteger scaledScore = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("10"));
+                System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledScore, System.Numerics.BigInteger.Parse("100"));
+                System.Numerics.BigInteger rewardedScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + reward;
+                PlayerPrefs.SetString("gamescore", rewardedScore.ToString());
 
                 // Scores of up to six digits are shown as raw digits. Longer ones go through
                 // Calculations.
@@ -48,7 +48,7 @@ public partial class GameManager : MonoBehaviour {
                 watchAdpopup.SetActive(true);
                 // The popup shows only the gain, and it always goes through Calculations, even
                 // when the gain is short.
-                watchAdpopupLabel.text = "you earned $ " + Calculations(gamescore2.ToString());
+                watchAdpopupLabel.text = "you earned $ " + Calculations(reward.ToString());
             }
         }
         else if (PlayerPrefs.GetInt("magicautoclickonce") == 2)
@@ -67,11 +67,11 @@ public partial class GameManager : MonoBehaviour {
             }
             else
             {
-                System.Numerics.BigInteger gamescore1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
-                System.Numerics.BigInteger temp1 = System.Numerics.BigInteger.Multiply(gamescore1, System.Numerics.BigInteger.Parse("10"));
-                System.Numerics.BigInteger gamescore22 = System.Numerics.BigInteger.Divide(temp1, System.Numerics.BigInteger.Parse("100"));
-                System.Numerics.BigInteger gamescore3 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + gamescore22;
-                PlayerPrefs.SetString("gamescore", gamescore3.ToString());
+                System.Numerics.BigInteger score = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
+                System.Numerics.BigInteger scaledScore = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("10"));
+                System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledScore, System.Numerics.BigInteger.Parse("100"));
+                System.Numerics.BigInteger rewardedScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + reward;
+                PlayerPrefs.SetString("gamescore", rewardedScore.ToString());
 
                 if (PlayerPrefs.GetString("gamescore").Length <= 6)
                 {
@@ -82,17 +82,17 @@ public partial class GameManager : MonoBehaviour {
                     gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
                 }
                 watchAdpopup.SetActive(true);
-                watchAdpopupLabel.text = "you earned $ " + Calculations(gamescore22.ToString());
+                watchAdpopupLabel.text = "you earned $ " + Calculations(reward.ToString());
             }
         }
         else if (PlayerPrefs.GetInt("magicautoclickonce") == 3)
         {
-            System.Numerics.BigInteger gamescore1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
+            System.Numerics.BigInteger score = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
             // Mode 3 pays a 30% bonus: 1000 becomes 1300.
-            System.Numerics.BigInteger temp1 = System.Numerics.BigInteger.Multiply(gamescore1, System.Numerics.BigInteger.Parse("30"));
-            System.Numerics.BigInteger gamescore2 = System.Numerics.BigInteger.Divide(temp1, System.Numerics.BigInteger.Parse("100"));
-            System.Numerics.BigInteger gamescore3 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + gamescore2;
-            PlayerPrefs.SetString("gamescore", gamescore3.ToString());
+            System.Numerics.BigInteger scaledScore = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("30"));
+            System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledScore, System.Numerics.BigInteger.Parse("100"));
+            System.Numerics.BigInteger rewardedScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + reward;
+            PlayerPrefs.SetString("gamescore", rewardedScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -103,16 +103,16 @@ public partial class GameManager : MonoBehaviour {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
             watchAdpopup.SetActive(true);
-            watchAdpopupLabel.text = "you earned $ " + Calculations(gamescore2.ToString());
+            watchAdpopupLabel.text = "you earned $ " + Calculations(reward.ToString());
         }
         else if (PlayerPrefs.GetInt("magicautoclickonce") == 4)
         {
-            System.Numerics.BigInteger gamescore1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
+            System.Numerics.BigInteger score = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
             // Mode 4 pays a 10% bonus, the same rate as modes 1 and 2.
-            System.Numerics.BigInteger temp1 = System.Numerics.BigInteger.Multiply(gamescore1, System.Numerics.BigInteger.Parse("10"));
-            System.Numerics.BigInteger gamescore2 = System.Numerics.BigInteger.Divide(temp1, System.Numerics.BigInteger.Parse("100"));
-            System.Numerics.BigInteger gamescore3 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + gamescore2;
-            PlayerPrefs.SetString("gamescore", gamescore3.ToString());
+            System.Numerics.BigInteger scaledScore = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("10"));
+            System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledScore, System.Numerics.BigInteger.Parse("100"));
+            System.Numerics.BigInteger rewardedScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + reward;
+            PlayerPrefs.SetString("gamescore", rewardedScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -123,16 +123,16 @@ public partial class GameManager : MonoBehaviour {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
             watchAdpopup.SetActive(true);
-            watchAdpopupLabel.text = "you earned $ " + Calculations(gamescore2.ToString());
+            watchAdpopupLabel.text = "you earned $ " + Calculations(reward.ToString());
         }
         else if (PlayerPrefs.GetInt("magicautoclickonce") == 5)
         {
-            System.Numerics.BigInteger gamescore1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
+            System.Numerics.BigInteger score = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
             // Mode 5 pays a 20% bonus: 1000 becomes 1200.
-            System.Numerics.BigInteger temp1 = System.Numerics.BigInteger.Multiply(gamescore1, System.Numerics.BigInteger.Parse("20"));
-            System.Numerics.BigInteger gamescore2 = System.Numerics.BigInteger.Divide(temp1, System.Numerics.BigInteger.Parse("100"));
-            System.Numerics.BigInteger gamescore3 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + gamescore2;
-            PlayerPrefs.SetString("gamescore", gamescore3.ToString());
+            System.Numerics.BigInteger scaledScore = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("20"));
+            System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledScore, System.Numerics.BigInteger.Parse("100"));
+            System.Numerics.BigInteger rewardedScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + reward;
+            PlayerPrefs.SetString("gamescore", rewardedScore.ToString());
 
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
@@ -144,16 +144,16 @@ public partial class GameManager : MonoBehaviour {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
             watchAdpopup.SetActive(true);
-            watchAdpopupLabel.text = "you earned $ " + Calculations(gamescore2.ToString());
+            watchAdpopupLabel.text = "you earned $ " + Calculations(reward.ToString());
         }
         else if (PlayerPrefs.GetInt("magicautoclickonce") == 6)
         {
-            System.Numerics.BigInteger gamescore1 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
+            System.Numerics.BigInteger score = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
             // Mode 6 pays a 40% bonus: 1000 becomes 1400.
-            System.Numerics.BigInteger temp1 = System.Numerics.BigInteger.Multiply(gamescore1, System.Numerics.BigInteger.Parse("40"));
-            System.Numerics.BigInteger gamescore2 = System.Numerics.BigInteger.Divide(temp1, System.Numerics.BigInteger.Parse("100"));
-            System.Numerics.BigInteger gamescore3 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + gamescore2;
-            PlayerPrefs.SetString("gamescore", gamescore3.ToString());
+            System.Numerics.BigInteger scaledScore = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("40"));
+            System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledScore, System.Numerics.BigInteger.Parse("100"));
+            System.Numerics.BigInteger rewardedScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + reward;
+            PlayerPrefs.SetString("gamescore", rewardedScore.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -164,7 +164,7 @@ public partial class GameManager : MonoBehaviour {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
             watchAdpopup.SetActive(true);
-            watchAdpopupLabel.text = "you earned $ " + Calculations(gamescore2.ToString());
+            watchAdpopupLabel.text = "you earned $ " + Calculations(reward.ToString());
         }
 		
 		// This runs for every mode. At six or more rewards the counters are reset and a 10-minute

@@ -333,50 +333,50 @@ public partial class GameManager : MonoBehaviour
 			PlayerPrefs.SetInt("profileBabgesBGs1",1); 
 
              // Random.Range with two int arguments returns an int whose upper bound is exclusive,
-             // so fake1 is a whole number from 280 to 319 stored in a float. The other four follow
+             // so roll1 is a whole number from 280 to 319 stored in a float. The other four follow
              // the same rule: 120–129, 990–999, 7500–7999 and 900–999.
-             float fake1 = UnityEngine.Random.Range(280, 320);
-			 float fake2 = UnityEngine.Random.Range(120, 130);
-			 float fake3 = UnityEngine.Random.Range(990, 1000);
-			 float fake4 = UnityEngine.Random.Range(7500, 8000);
-			 float fake5 = UnityEngine.Random.Range(900, 1000);
+             float roll1 = UnityEngine.Random.Range(280, 320);
+			 float roll2 = UnityEngine.Random.Range(120, 130);
+			 float roll3 = UnityEngine.Random.Range(990, 1000);
+			 float roll4 = UnityEngine.Random.Range(7500, 8000);
+			 float roll5 = UnityEngine.Random.Range(900, 1000);
 			
 			// The casts are exact because each float holds a small whole number. These seeds are
 			// rolled once per install, so different players get different values.
-			BigInteger value = (BigInteger)fake1;
-			BigInteger value1 = (BigInteger)fake2;
-			BigInteger value2 = (BigInteger)fake3;
-			BigInteger value3 = (BigInteger)fake4;
-			BigInteger value4 = (BigInteger)fake5;
+			BigInteger seed1 = (BigInteger)roll1;
+			BigInteger seed2 = (BigInteger)roll2;
+			BigInteger seed3 = (BigInteger)roll3;
+			BigInteger seed4 = (BigInteger)roll4;
+			BigInteger seed5 = (BigInteger)roll5;
 			
-			PlayerPrefs.SetString("fbiride1",value.ToString());
-			PlayerPrefs.SetString("fbiride2",value1.ToString());
-			PlayerPrefs.SetString("fbiride3",value2.ToString());
-			PlayerPrefs.SetString("fbiride4",value3.ToString());
-			PlayerPrefs.SetString("fbiride5",value4.ToString());
+			PlayerPrefs.SetString("fbiride1",seed1.ToString());
+			PlayerPrefs.SetString("fbiride2",seed2.ToString());
+			PlayerPrefs.SetString("fbiride3",seed3.ToString());
+			PlayerPrefs.SetString("fbiride4",seed4.ToString());
+			PlayerPrefs.SetString("fbiride5",seed5.ToString());
 
             // The seed is read back as a string and scaled by 10^15. For example, a roll of 300 is
             // stored as "300000000000000000000". This is past the range of long, which is why
             // BigInteger and string storage are used.
-            BigInteger value5 = BigInteger.Parse(PlayerPrefs.GetString("fbiride1")) * BigInteger.Parse("1000000000000000");
-			PlayerPrefs.SetString("fbiride1",value5.ToString());
+            BigInteger scaledSeed1 = BigInteger.Parse(PlayerPrefs.GetString("fbiride1")) * BigInteger.Parse("1000000000000000");
+			PlayerPrefs.SetString("fbiride1",scaledSeed1.ToString());
 			
 			// Scaled by 10^18, so a roll of 125 becomes 125 followed by 18 zeros.
-			BigInteger value6 = BigInteger.Parse(PlayerPrefs.GetString("fbiride2")) * BigInteger.Parse("1000000000000000000");
-			PlayerPrefs.SetString("fbiride2",value6.ToString());
+			BigInteger scaledSeed2 = BigInteger.Parse(PlayerPrefs.GetString("fbiride2")) * BigInteger.Parse("1000000000000000000");
+			PlayerPrefs.SetString("fbiride2",scaledSeed2.ToString());
 
             // Scaled by 10^21, so the stored value has 24 or 25 digits.
-            BigInteger value7 = BigInteger.Parse(PlayerPrefs.GetString("fbiride3")) * BigInteger.Parse("1000000000000000000000");
-			PlayerPrefs.SetString("fbiride3",value7.ToString());
+            BigInteger scaledSeed3 = BigInteger.Parse(PlayerPrefs.GetString("fbiride3")) * BigInteger.Parse("1000000000000000000000");
+			PlayerPrefs.SetString("fbiride3",scaledSeed3.ToString());
 
             // Scaled by 10^24, so a roll of 7500 gives 7.5 × 10^27.
-            BigInteger value8 = BigInteger.Parse(PlayerPrefs.GetString("fbiride4")) * BigInteger.Parse("1000000000000000000000000");
-			PlayerPrefs.SetString("fbiride4",value8.ToString());
+            BigInteger scaledSeed4 = BigInteger.Parse(PlayerPrefs.GetString("fbiride4")) * BigInteger.Parse("1000000000000000000000000");
+			PlayerPrefs.SetString("fbiride4",scaledSeed4.ToString());
 
             // Scaled by 10^30, which makes this the largest of the five seeds, around 10^32 to
             // 10^33.
-            BigInteger value9 = BigInteger.Parse(PlayerPrefs.GetString("fbiride5")) * BigInteger.Parse("1000000000000000000000000000000");
-			PlayerPrefs.SetString("fbiride5",value9.ToString());
+            BigInteger scaledSeed5 = BigInteger.Parse(PlayerPrefs.GetString("fbiride5")) * BigInteger.Parse("1000000000000000000000000000000");
+			PlayerPrefs.SetString("fbiride5",scaledSeed5.ToString());
 			
 			// This flag is set only after every key above has been written. If the app stops
 			// before this line, the next launch reseeds everything. Once it is set, the seeding
