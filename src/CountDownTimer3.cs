@@ -39,8 +39,7 @@ public class CountDownTimer3 : MonoBehaviour
             // Only the minutes and seconds parts are shown, so any wait of an hour or more drops
             // the hours. For example, 3725 seconds shows as 02 min : 05 sec.
             TimeSpan timespan = TimeSpan.FromSeconds(counterValue);
-            string minssecs = string.Format("Next Ad in {0:D2} min : {1:D2} sec", timespan.Minutes, timespan.Seconds);
-            storeVideoLabel.text = minssecs;
+            storeVideoLabel.text = string.Format("Next Ad in {0:D2} min : {1:D2} sec", timespan.Minutes, timespan.Seconds);
         }
         // Update the timer per second
         if (activatetimer)

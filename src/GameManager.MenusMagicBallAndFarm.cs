@@ -120,8 +120,7 @@ public partial class GameManager : MonoBehaviour
             // shows an ad resets it to zero.
             if (PlayerPrefs.GetInt("purchasednoads") == 0 && adBufferTimer > 60)
             {
-                bool isAvail = AdMob.isInterstitialReady();
-                if (isAvail)
+                if (AdMob.isInterstitialReady())
                 {
                     AdMob.displayInterstitial();
                     adBufferTimer = 0;
@@ -149,9 +148,7 @@ public partial class GameManager : MonoBehaviour
                         Debug.Log("Interstitial ad failed to load with error: " + error);
                         if (Advertisement.IsReady("dailygifts"))
                         {
-                            ShowOptions options = new ShowOptions();
-                            
-                            Advertisement.Show("dailygifts", options);
+                            Advertisement.Show("dailygifts", new ShowOptions());
                             adBufferTimer = 0;
                         }
                         
@@ -625,8 +622,7 @@ public partial class GameManager : MonoBehaviour
             storeWatchAdActiveDeactive.SetActive(true);
         }
         TimeSpan time = TimeSpan.FromSeconds(magicbuffertimeStore);
-        string str = string.Format("Next Ad in {0:D2} min : {1:D2} sec", time.Minutes, time.Seconds);
-        storeVideoLabel.text = str;
+        storeVideoLabel.text = string.Format("Next Ad in {0:D2} min : {1:D2} sec", time.Minutes, time.Seconds);
         if (PlayerPrefs.GetInt("magicballshow") == 0 && !magicbufferbool)
         {
             storeVideoLabel.gameObject.SetActive(false);

@@ -433,8 +433,7 @@ public partial class GameManager : MonoBehaviour {
 			// Back opens the quit popup, and also shows an interstitial when one is loaded and ads
 			// have not been removed.
 			if (PlayerPrefs.GetInt ("purchasednoads") == 0 && PlayerPrefs.GetInt ("purchasednoads") == 0) {
-				var isReady = AdMob.isInterstitialReady ();
-				if (isReady) {
+				if (AdMob.isInterstitialReady ()) {
 					AdMob.displayInterstitial ();
 				}
 			}

@@ -12,8 +12,7 @@ public partial class GameManager : MonoBehaviour
 	IEnumerator waitforAdmob(float wait)
 	{
 		yield return new WaitForSeconds (wait);
-		bool Isready = Prime31.AdMob.isInterstitialReady ();
-		if (Isready) {
+		if (Prime31.AdMob.isInterstitialReady ()) {
 			Prime31.AdMob.displayInterstitial ();  
 		} else {
 
@@ -32,8 +31,7 @@ public partial class GameManager : MonoBehaviour
 			interstitialAd.InterstitialAdDidFailWithError = delegate(string error) {
 				Debug.Log("Interstitial ad failed to load with error: " + error);
 				if (Advertisement.IsReady("gamelaunch")) {
-					ShowOptions option = new ShowOptions();
-					Advertisement.Show("gamelaunch", option);
+					Advertisement.Show("gamelaunch", new ShowOptions());
 				}
 			};
 			interstitialAd.InterstitialAdWillLogImpression = delegate() {
