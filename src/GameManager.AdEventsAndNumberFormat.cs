@@ -884,9 +884,9 @@ public partial class GameManager : MonoBehaviour
             else {
                 magicmoney = 0;
             }
-            BigInteger addMoney1 = BigInteger.Parse(PlayerPrefs.GetString("tatalreput")) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) 
+            BigInteger scoreAfterTap = BigInteger.Parse(PlayerPrefs.GetString("tatalreput")) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) 
                 + magicmoney;
-            PlayerPrefs.SetString("gamescore", addMoney1.ToString());
+            PlayerPrefs.SetString("gamescore", scoreAfterTap.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -896,10 +896,10 @@ public partial class GameManager : MonoBehaviour
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            GameObject myLabels2 = Instantiate(labels[0], transform.position, Quaternion.identity);
-            myLabels2.transform.parent = myobjectpos1.transform;
-            myLabels2.transform.localScale = new Vector3(1f, 1f, 1f);
-            myLabels2.transform.localPosition = new Vector3(Random.Range(-340, 125), 200f, 0f);
+            GameObject finalclone = Instantiate(labels[0], transform.position, Quaternion.identity);
+            finalclone.transform.parent = myobjectpos1.transform;
+            finalclone.transform.localScale = new Vector3(1f, 1f, 1f);
+            finalclone.transform.localPosition = new Vector3(Random.Range(-340, 125), 200f, 0f);
 
         }
         if (tapCount == 2)
@@ -913,9 +913,9 @@ public partial class GameManager : MonoBehaviour
             else {
                 magicmoney = 0;
             }
-            BigInteger addMoney1 = BigInteger.Parse(PlayerPrefs.GetString("tatalreput"))+ BigInteger.Parse(PlayerPrefs.GetString("tatalreput")) + BigInteger.Parse(PlayerPrefs.GetString("gamescore"))
+            BigInteger scoreAfterTap = BigInteger.Parse(PlayerPrefs.GetString("tatalreput"))+ BigInteger.Parse(PlayerPrefs.GetString("tatalreput")) + BigInteger.Parse(PlayerPrefs.GetString("gamescore"))
                 + magicmoney+ magicmoney;
-            PlayerPrefs.SetString("gamescore", addMoney1.ToString());
+            PlayerPrefs.SetString("gamescore", scoreAfterTap.ToString());
 
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
@@ -925,10 +925,10 @@ public partial class GameManager : MonoBehaviour
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            GameObject myLabels2 = Instantiate(labels[1], transform.position, Quaternion.identity);
-            myLabels2.transform.parent = myobjectpos1.transform;
-            myLabels2.transform.localScale = new Vector3(1f, 1f, 1f);
-            myLabels2.transform.localPosition = new Vector3(Random.Range(-340, 125), 200f, 0f);
+            GameObject finalclone = Instantiate(labels[1], transform.position, Quaternion.identity);
+            finalclone.transform.parent = myobjectpos1.transform;
+            finalclone.transform.localScale = new Vector3(1f, 1f, 1f);
+            finalclone.transform.localPosition = new Vector3(Random.Range(-340, 125), 200f, 0f);
 
         }
         if (tapCount >= 3)
@@ -942,9 +942,9 @@ public partial class GameManager : MonoBehaviour
             else {
                 magicmoney = 0;
             }
-            BigInteger addMoney1 = BigInteger.Parse(PlayerPrefs.GetString("tatalreput")) + BigInteger.Parse(PlayerPrefs.GetString("tatalreput")) + BigInteger.Parse(PlayerPrefs.GetString("tatalreput"))+ BigInteger.Parse(PlayerPrefs.GetString("gamescore"))
+            BigInteger scoreAfterTap = BigInteger.Parse(PlayerPrefs.GetString("tatalreput")) + BigInteger.Parse(PlayerPrefs.GetString("tatalreput")) + BigInteger.Parse(PlayerPrefs.GetString("tatalreput"))+ BigInteger.Parse(PlayerPrefs.GetString("gamescore"))
                 + magicmoney+ magicmoney+ magicmoney;
-            PlayerPrefs.SetString("gamescore", addMoney1.ToString());
+            PlayerPrefs.SetString("gamescore", scoreAfterTap.ToString());
             if (PlayerPrefs.GetString("gamescore").Length <= 6)
             {
                 gameScoreLabel.text = "$ " + PlayerPrefs.GetString("gamescore");
@@ -953,10 +953,10 @@ public partial class GameManager : MonoBehaviour
             {
                 gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
             }
-            GameObject myLabels2 = Instantiate(labels[2], transform.position, Quaternion.identity);
-            myLabels2.transform.parent = myobjectpos1.transform;
-            myLabels2.transform.localScale = new Vector3(1f, 1f, 1f);
-            myLabels2.transform.localPosition = new Vector3(Random.Range(-340, 125), 200f, 0f);
+            GameObject finalclone = Instantiate(labels[2], transform.position, Quaternion.identity);
+            finalclone.transform.parent = myobjectpos1.transform;
+            finalclone.transform.localScale = new Vector3(1f, 1f, 1f);
+            finalclone.transform.localPosition = new Vector3(Random.Range(-340, 125), 200f, 0f);
         }
         yield return new WaitForSeconds(1f);
         tapCount = 0;

@@ -464,8 +464,8 @@ public partial class GameManager : MonoBehaviour {
 			}
 
 
-			BigInteger getothersum =BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + magicmoney;
-			PlayerPrefs.SetString ("gamescore", getothersum.ToString());
+			BigInteger scoreAfterTap =BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + magicmoney;
+			PlayerPrefs.SetString ("gamescore", scoreAfterTap.ToString());
 			if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 				gameScoreLabel.text = "$ " + PlayerPrefs.GetString ("gamescore");
 			} else {
@@ -489,8 +489,8 @@ public partial class GameManager : MonoBehaviour {
 				magicmoney = BigInteger.Divide(magicpercentage, BigInteger.Parse("100"));	}else{
 				magicmoney = 0;	
 			}
-			BigInteger getothersum =(BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")) + BigInteger.Parse(PlayerPrefs.GetString("tatalreput"))) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + magicmoney + magicmoney;
-			PlayerPrefs.SetString ("gamescore", getothersum.ToString());
+			BigInteger scoreAfterTap =(BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")) + BigInteger.Parse(PlayerPrefs.GetString("tatalreput"))) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + magicmoney + magicmoney;
+			PlayerPrefs.SetString ("gamescore", scoreAfterTap.ToString());
 			if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 				gameScoreLabel.text = "$ " + PlayerPrefs.GetString ("gamescore");
 			} else {
@@ -511,8 +511,8 @@ public partial class GameManager : MonoBehaviour {
 			}else{
 				magicmoney = 0;	
 			}
-			BigInteger getothersum =(BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")) + BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")) + BigInteger.Parse (PlayerPrefs.GetString ("tatalreput"))) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + magicmoney + magicmoney + magicmoney;
-			PlayerPrefs.SetString ("gamescore", getothersum.ToString());
+			BigInteger scoreAfterTap =(BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")) + BigInteger.Parse (PlayerPrefs.GetString ("tatalreput")) + BigInteger.Parse (PlayerPrefs.GetString ("tatalreput"))) + BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + magicmoney + magicmoney + magicmoney;
+			PlayerPrefs.SetString ("gamescore", scoreAfterTap.ToString());
 			if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 				gameScoreLabel.text = "$ " + PlayerPrefs.GetString ("gamescore");
 			} else {
