@@ -30,8 +30,8 @@ public partial class GameManager : MonoBehaviour {
                 System.Numerics.BigInteger score = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
                 // 10% bonus in integer maths, truncated: 1234 * 10 / 100 = 123, giving 1357.
                 // Scores below 10 get no bonus.
-                System.Numerics.BigInteger scaledScore = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("10"));
-                System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledScore, System.Numerics.BigInteger.Parse("100"));
+                System.Numerics.BigInteger scaledReward = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("10"));
+                System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledReward, System.Numerics.BigInteger.Parse("100"));
                 System.Numerics.BigInteger rewardedScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + reward;
                 PlayerPrefs.SetString("gamescore", rewardedScore.ToString());
 
@@ -68,8 +68,8 @@ public partial class GameManager : MonoBehaviour {
             else
             {
                 System.Numerics.BigInteger score = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
-                System.Numerics.BigInteger scaledScore = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("10"));
-                System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledScore, System.Numerics.BigInteger.Parse("100"));
+                System.Numerics.BigInteger scaledReward = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("10"));
+                System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledReward, System.Numerics.BigInteger.Parse("100"));
                 System.Numerics.BigInteger rewardedScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + reward;
                 PlayerPrefs.SetString("gamescore", rewardedScore.ToString());
 
@@ -89,8 +89,8 @@ public partial class GameManager : MonoBehaviour {
         {
             System.Numerics.BigInteger score = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
             // Mode 3 pays a 30% bonus: 1000 becomes 1300.
-            System.Numerics.BigInteger scaledScore = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("30"));
-            System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledScore, System.Numerics.BigInteger.Parse("100"));
+            System.Numerics.BigInteger scaledReward = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("30"));
+            System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledReward, System.Numerics.BigInteger.Parse("100"));
             System.Numerics.BigInteger rewardedScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + reward;
             PlayerPrefs.SetString("gamescore", rewardedScore.ToString());
 
@@ -109,8 +109,8 @@ public partial class GameManager : MonoBehaviour {
         {
             System.Numerics.BigInteger score = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
             // Mode 4 pays a 10% bonus, the same rate as modes 1 and 2.
-            System.Numerics.BigInteger scaledScore = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("10"));
-            System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledScore, System.Numerics.BigInteger.Parse("100"));
+            System.Numerics.BigInteger scaledReward = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("10"));
+            System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledReward, System.Numerics.BigInteger.Parse("100"));
             System.Numerics.BigInteger rewardedScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + reward;
             PlayerPrefs.SetString("gamescore", rewardedScore.ToString());
 
@@ -129,8 +129,8 @@ public partial class GameManager : MonoBehaviour {
         {
             System.Numerics.BigInteger score = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
             // Mode 5 pays a 20% bonus: 1000 becomes 1200.
-            System.Numerics.BigInteger scaledScore = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("20"));
-            System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledScore, System.Numerics.BigInteger.Parse("100"));
+            System.Numerics.BigInteger scaledReward = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("20"));
+            System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledReward, System.Numerics.BigInteger.Parse("100"));
             System.Numerics.BigInteger rewardedScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + reward;
             PlayerPrefs.SetString("gamescore", rewardedScore.ToString());
 
@@ -150,8 +150,8 @@ public partial class GameManager : MonoBehaviour {
         {
             System.Numerics.BigInteger score = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
             // Mode 6 pays a 40% bonus: 1000 becomes 1400.
-            System.Numerics.BigInteger scaledScore = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("40"));
-            System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledScore, System.Numerics.BigInteger.Parse("100"));
+            System.Numerics.BigInteger scaledReward = System.Numerics.BigInteger.Multiply(score, System.Numerics.BigInteger.Parse("40"));
+            System.Numerics.BigInteger reward = System.Numerics.BigInteger.Divide(scaledReward, System.Numerics.BigInteger.Parse("100"));
             System.Numerics.BigInteger rewardedScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + reward;
             PlayerPrefs.SetString("gamescore", rewardedScore.ToString());
 
